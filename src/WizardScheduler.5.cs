@@ -1,0 +1,347 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.Win32.TaskScheduler;
+
+namespace qualaZo
+{
+	internal partial class WizardScheduler : Form
+	{
+		/// <summary>
+		/// Dispatches by column: column 0 ticks rows into the queue, column 1 deletes the matching
+		/// scheduled task, and column 2 opens the file in the program held in lastOutput.
+		/// </summary>
+		void HandleCellClick(object sender, DataGridViewCellEventArgs e)
+		{
+			if (isInitialized)
+			{
+				return;
+			}
+
+			if (e.ColumnIndex == 0)
+			{
+				DataGridViewCheckBoxCell chk = new DataGridViewCheckBoxCell();
+
+				if (e.RowIndex > -1)
+				{
+					chk = (DataGridViewCheckBoxCell)dataView.Rows[e.RowIndex].Cells[0];
+
+					string path = "";
+					object fileName = dataView.Rows[e.RowIndex].Cells[2].Value;
+					object folder = dataView.Rows[e.RowIndex].Cells[3].Value;
+
+					if (fileName != null && folder != null)
+					{
+						// The path is folder, a backslash, then the file name. It stays empty when
+						// either cell is null, and an empty path is never queued.
+						path = string.Concat(folder.ToString(), "\\", fileName.ToString());
+					}
+
+					if (separator != null)
+					{
+						path = path.Replace("/", separator);
+					}
+
+					// Toggle the row and keep the selection list in step
+					if (chk.Value == null || chk.Value.ToString() == "False")
+					{
+						chk.Value = true;
+
+						if (!string.IsNullOrEmpty(path) && !Pages.Contains(path))
+						{
+							Pages.Add(path);
+						}
+					}
+					else
+					{
+						chk.Value = false;
+
+						if (!string.IsNullOrEmpty(path) && Pages.Contains(path))
+						{
+							Pages.Remove(path);
+						}
+					}
+				}
+				else if (dataView.Rows.Count > 0)
+				{
+					// Header click selects or clears every row
+					bool isChecked = true;
+
+					// The header acts as a toggle. If every row is already queued it clears them
+					// all, otherwise it ticks them all. The count comparison relies on Pages
+					// holding no duplicates, which the Contains checks ensure.
+					if (Pages.Count == dataView.Rows.Count)
+					{
+						isChecked = false;
+					}
+
+					Pages = new List<string>();
+
+					for (int i = 0; i < dataView.Rows.Count; i++)
+					{
+						chk = (DataGridViewCheckBoxCell)dataView.Rows[i].Cells[0];
+						chk.Value = isChecked;
+
+						if (!isChecked)
+						{
+							continue;
+						}
+
+						string path = "";
+						object fileName = dataView.Rows[i].Cells[2].Value;
+						object folder = dataView.Rows[i].Cells[3].Value;
+
+						if (fileName != null && folder != null)
+						{
+							path = string.Concat(folder.ToString(), "\\", fileName.ToString());
+						}
+
+						if (separator != null)
+						{
+							path = path.Replace("/", separator);
+						}
+
+						if (!string.IsNullOrEmpty(path) && !Pages.Contains(path))
+						{
+							Pages.Add(path);
+						}
+					}
+				}
+
+				// Apply and tabIndexValue stay enabled only while at least one path is queued.
+				if (Pages.Count > 0)
+				{
+					applyButton.Enabled = true;
+					tabIndexValue.Enabled = true;
+				}
+				else
+				{
+					applyButton.Enabled = false;
+					tabIndexValue.Enabled = false;
+				}
+
+				return;
+			}
+
+			if (e.ColumnIndex == 1)
+			{
+				// Any click in this column drops the whole queue before anything else happens.
+				Pages = new List<string>();
+
+				string tn = string.Empty;
+				object fileName = dataView.Rows[e.RowIndex].Cells[2].Value;
+				object folder = dataView.Rows[e.RowIndex].Cells[3].Value;
+
+				if (fileName == null || folder == null)
+				{
+					return;
+				}
+
+				tn = string.Concat(folder.ToString(), "\\", fileName.ToString());
+
+				if (separator != null)
+				{
+					tn = tn.Replace("/", separator);
+				}
+
+				// A path that still exists on disk only shows a message. Only a missing file goes
+				// on to the confirmation and deletion.
+				if (!string.IsNullOrEmpty(tn) && File.Exists(tn))
+				{
+					ShowMessage(tn);
+					return;
+				}
+
+				if (MessageBox.Show(string.Concat("You are about to schedule remote processes.", Environment.NewLine, tn), "Schedule Tasks", MessageBoxButtons.YesNo) != DialogResult.Yes)
+				{
+					return;
+				}
+
+				using (Microsoft.Win32.TaskScheduler.TaskService TS = new Microsoft.Win32.TaskScheduler.TaskService())
+				{
+					string taskName = null;
+
+					foreach (Microsoft.Win32.TaskScheduler.Task T in TS.RootFolder.Tasks)
+					{
+						string description = T.Definition.RegistrationInfo.Description;
+						string name = T.Name;
+
+						// Only task names that contain a backslash are considered; all others are
+						// skipped.
+						if (!name.Contains("\\"))
+						{
+							continue;
+						}
+
+						// Look for the task that refers to this file.
+						if (string.Concat(DescriptionMarker, tn, DescriptionMarker) == description)
+						{
+							taskName = name;
+						}
+					}
+
+					if (!string.IsNullOrEmpty(taskName))
+					{
+						TS.RootFolder.DeleteTask(taskName, true);
+					}
+				}
+
+				PopulateTaskGrid();
+				return;
+			}
+
+			if (e.ColumnIndex == 2)
+			{
+				if (e.RowIndex < 0)
+				{
+					return;
+				}
+
+				try
+				{
+					Pages = new List<string>();
+
+					string file = string.Empty;
+					object fileName = dataView.Rows[e.RowIndex].Cells[2].Value;
+					object folder = dataView.Rows[e.RowIndex].Cells[3].Value;
+
+					if (fileName == null || folder == null)
+					{
+						return;
+					}
+
+					file = string.Concat(folder.ToString(), "\\", fileName.ToString());
+
+					if (separator != null)
+					{
+						file = file.Replace("/", separator);
+					}
+
+					if (string.IsNullOrEmpty(file) || !File.Exists(file))
+					{
+						return;
+					}
+
+					ProcessStartInfo info = new ProcessStartInfo();
+					// The path is wrapped in the same marker used in task descriptions, so the
+					// launched program gets it in that form.
+					info.Arguments = string.Concat(DescriptionMarker, file, DescriptionMarker);
+					info.FileName = lastOutput;
+					Process.Start(info);
+				}
+				catch
+				{
+				}
+			}
+		}
+
+		void HandleCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+		{
+			if (isInitialized || e == null)
+			{
+				return;
+			}
+
+			if (e.ColumnIndex == 7 && e.Value != null)
+			{
+				// The cast assumes column 7 only ever holds strings.
+				string lead = (string)e.Value;
+
+				if (lead == "Run Ready !")
+				{
+					e.CellStyle.BackColor = Color.White;
+				}
+				else if (lead == "Ready for Run")
+				{
+					e.CellStyle.BackColor = Color.LightYellow;
+				}
+				else if (lead != null)
+				{
+					e.CellStyle.BackColor = Color.LightPink;
+				}
+			}
+
+			if (e.ColumnIndex == 6 && e.Value != null)
+			{
+				string LastRun = (string)e.Value;
+				// This uses a 12-hour hour without a leading zero, so the cell turns green only if
+				// its text contains the current time to the second in this exact layout.
+				string date = DateTime.Now.ToString("yyyy:MM:dd h:mm:ss");
+
+				if (LastRun.Contains(date))
+				{
+					e.CellStyle.BackColor = Color.FromArgb(192, 255, 192);
+				}
+				else
+				{
+					e.CellStyle.BackColor = Color.White;
+				}
+			}
+
+			if (e.ColumnIndex == 3 && e.RowIndex > -1)
+			{
+				DataGridViewCell cell = (DataGridViewCell)this.dataView.Rows[e.RowIndex].Cells[e.ColumnIndex];
+
+				if (cell != null && cell.Value != null)
+				{
+					// This rewrites the stored cell value, not just the displayed text, so later
+					// path building reads the replaced separator.
+					cell.Value = cell.Value.ToString().Replace("/", separator);
+				}
+			}
+		}
+		
+		void ResetSelection(object sender, EventArgs e)
+		{
+			// Restore the list
+			Pages = new List<string>();
+			
+			PopulateTaskGrid();
+		}
+
+		void HandleLoad2(object sender, EventArgs e)
+		{		
+			if (isInitialized)
+			{
+				return;
+			}
+
+			// Reloading the grid loses every tick, so the queue is cleared to match.
+			Pages = new List<string>();
+						
+			PopulateTaskGrid();
+
+			return;
+		}
+
+		void HandleRefreshClick(object sender, EventArgs e)
+		{
+			// Update the client listing.
+			if (isInitialized) {
+				return;
+			}
+
+			Pages = new List<string>();
+			PopulateTaskGrid();
+		}
+
+		void HandleStateChanged(object sender, EventArgs e)
+		{	
+			if (isInitialized)
+			{
+				return;
+			}
+
+			Pages = new List<string>();
+			PopulateTaskGrid();
+			return;
+		}		
+
+		void HandleNoOp(object sender, EventArgs e)
+		{
+		}
+	}
+}

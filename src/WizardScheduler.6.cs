@@ -1,0 +1,1454 @@
+using Microsoft.Win32.TaskScheduler;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.IO;
+using System.Text;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace qualaZo
+{
+    /// <summary>
+    /// Wizard for creating / editing a scheduled task.
+    /// </summary>
+    partial class WizardScheduler : Form
+    {
+        /// <summary>
+        /// Builds every control and wires its events; layout stays suspended until all children are
+        /// added, then resumes once.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle5 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle6 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle7 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle8 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(WizardScheduler));
+            this.hostName = new System.Windows.Forms.Label();
+            this.sourceHandle = new System.Windows.Forms.Label();
+            this.columnIndex = new System.Windows.Forms.Button();
+            this.MainTabs = new System.Windows.Forms.TabControl();
+            this.targetValue = new System.Windows.Forms.TabPage();
+            this.fontSize = new System.Windows.Forms.SplitContainer();
+            this.markerValue = new System.Windows.Forms.Button();
+            this.stateKey = new System.Windows.Forms.Button();
+            this.dropTarget = new System.Windows.Forms.Button();
+            this.dragOffset = new System.Windows.Forms.Button();
+            this.tabIndexValue = new System.Windows.Forms.Button();
+            this.applyButton = new System.Windows.Forms.ComboBox();
+            this.pressState = new System.Windows.Forms.Label();
+            this.tooltipText = new System.Windows.Forms.Label();
+            this.editBuffer = new System.Windows.Forms.Label();
+            this.focusTarget = new System.Windows.Forms.TextBox();
+            this.undoStack = new System.Windows.Forms.Label();
+            this.scrollOffset = new System.Windows.Forms.ComboBox();
+            this.redoStack = new System.Windows.Forms.Label();
+            this.anchorMode = new System.Windows.Forms.ComboBox();
+            this.dockSide = new System.Windows.Forms.ComboBox();
+            this.dataView = new System.Windows.Forms.DataGridView();
+            this.pendingCount = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.queueDepth = new System.Windows.Forms.DataGridViewLinkColumn();
+            this.lookupTable = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.profileName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.sessionToken = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.hostAddress = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.channelName = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.routeCode = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ruleSet = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.ScheduleTabPage = new System.Windows.Forms.TabPage();
+            this.searchText = new System.Windows.Forms.Panel();
+            this.durationBox = new System.Windows.Forms.TextBox();
+            this.timerInterval = new System.Windows.Forms.Label();
+            this.delayValue = new System.Windows.Forms.Label();
+            this.DurationTextBox = new System.Windows.Forms.TextBox();
+            this.layoutMode = new System.Windows.Forms.Button();
+            this.menuCaption = new System.Windows.Forms.Label();
+            this.imageKey = new System.Windows.Forms.Label();
+            this.StartTimePicker = new System.Windows.Forms.DateTimePicker();
+            this.StartDatePicker = new System.Windows.Forms.DateTimePicker();
+            this.iconKey = new System.Windows.Forms.Label();
+            this.cellText = new System.Windows.Forms.Button();
+            this.selectionMode = new System.Windows.Forms.Label();
+            this.SummaryLabel = new System.Windows.Forms.Label();
+            this.TimeTriggerRadio = new System.Windows.Forms.RadioButton();
+            this.buttonLabel = new System.Windows.Forms.GroupBox();
+            this.WeeksOfMonthListBox = new System.Windows.Forms.ListBox();
+            this.MonthlyDowDaysListBox = new System.Windows.Forms.ListBox();
+            this.MonthlyDowRadio = new System.Windows.Forms.RadioButton();
+            this.MonthlyDayRadio = new System.Windows.Forms.RadioButton();
+            this.MonthDaysListBox = new System.Windows.Forms.ListBox();
+            this.MonthsListBox = new System.Windows.Forms.ListBox();
+            this.menuEntry = new System.Windows.Forms.Label();
+            this.MonthlyTriggerRadio = new System.Windows.Forms.RadioButton();
+            this.queueSize = new System.Windows.Forms.GroupBox();
+            this.toolbarState = new System.Windows.Forms.Label();
+            this.WeeklyDaysListBox = new System.Windows.Forms.ListBox();
+            this.gridSource = new System.Windows.Forms.Label();
+            this.gridTarget = new System.Windows.Forms.Label();
+            this.WeeklyIntervalTextBox = new System.Windows.Forms.TextBox();
+            this.WeeklyTriggerRadio = new System.Windows.Forms.RadioButton();
+            this.tabTitle = new System.Windows.Forms.GroupBox();
+            this.dateStamp = new System.Windows.Forms.Label();
+            this.timeStamp = new System.Windows.Forms.Label();
+            this.DailyIntervalTextBox = new System.Windows.Forms.TextBox();
+            this.DailyTriggerRadio = new System.Windows.Forms.RadioButton();
+            this.ReviewTabPage = new System.Windows.Forms.TabPage();
+            this.commandKey = new System.Windows.Forms.SplitContainer();
+            this.nextCheck = new System.Windows.Forms.Button();
+            this.cursorIndex = new System.Windows.Forms.RadioButton();
+            this.lastUpdate = new System.Windows.Forms.RadioButton();
+            this.flagValue = new System.Windows.Forms.Button();
+            this.eventKey = new System.Windows.Forms.TextBox();
+            this.FinishTabPage = new System.Windows.Forms.TabPage();
+            this.retryLimit = new System.Windows.Forms.SplitContainer();
+            this.progressBar = new System.Windows.Forms.Label();
+            this.headerText = new System.Windows.Forms.Button();
+            this.footerText = new System.Windows.Forms.Button();
+            this.isEnabledFlag = new System.Windows.Forms.Button();
+            this.accentColor = new System.Windows.Forms.Button();
+            this.highlightColor = new System.Windows.Forms.Button();
+            this.marginSize = new System.Windows.Forms.Button();
+            this.paddingSize = new System.Windows.Forms.ComboBox();
+            this.shadowOffset = new System.Windows.Forms.Label();
+            this.borderWidth = new System.Windows.Forms.DataGridView();
+            this.anchorOffset = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+            this.ribbonState = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.Timeout = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.cacheHandle = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.bufferHandle = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.zoomLevel = new System.Windows.Forms.SplitContainer();
+            this.viewMode = new System.Windows.Forms.OpenFileDialog();
+            this.MainTabs.SuspendLayout();
+            this.targetValue.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.fontSize)).BeginInit();
+            this.fontSize.Panel1.SuspendLayout();
+            this.fontSize.Panel2.SuspendLayout();
+            this.fontSize.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataView)).BeginInit();
+            this.ScheduleTabPage.SuspendLayout();
+            this.searchText.SuspendLayout();
+            this.buttonLabel.SuspendLayout();
+            this.queueSize.SuspendLayout();
+            this.tabTitle.SuspendLayout();
+            this.ReviewTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.commandKey)).BeginInit();
+            this.commandKey.Panel1.SuspendLayout();
+            this.commandKey.Panel2.SuspendLayout();
+            this.commandKey.SuspendLayout();
+            this.FinishTabPage.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.retryLimit)).BeginInit();
+            this.retryLimit.Panel1.SuspendLayout();
+            this.retryLimit.Panel2.SuspendLayout();
+            this.retryLimit.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.borderWidth)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.zoomLevel)).BeginInit();
+            this.zoomLevel.Panel1.SuspendLayout();
+            this.zoomLevel.Panel2.SuspendLayout();
+            this.zoomLevel.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // hostName
+            // 
+            this.hostName.BackColor = System.Drawing.Color.Transparent;
+            this.hostName.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.hostName.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.hostName.Location = new System.Drawing.Point(169, 11);
+            this.hostName.Margin = new System.Windows.Forms.Padding(3);
+            this.hostName.Name = "hostName";
+            this.hostName.Size = new System.Drawing.Size(602, 41);
+            this.hostName.TabIndex = 100;
+            this.hostName.Text = "If a task is  stopped by the computer because it has been running more than N unit" +
+                "s, you can have this program restart the task (called resume task).  The task wi" +
+                "ll only be ran at most N positive Max Tries number of times in this case.";
+            // 
+            // sourceHandle
+            // 
+            this.sourceHandle.BackColor = System.Drawing.Color.Transparent;
+            this.sourceHandle.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.sourceHandle.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.sourceHandle.Location = new System.Drawing.Point(1, 2);
+            this.sourceHandle.Margin = new System.Windows.Forms.Padding(10);
+            this.sourceHandle.Name = "sourceHandle";
+            this.sourceHandle.Size = new System.Drawing.Size(155, 53);
+            this.sourceHandle.TabIndex = 99;
+            this.sourceHandle.Text = "";
+            this.sourceHandle.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            // 
+            // columnIndex
+            // 
+            this.columnIndex.AutoSize = true;
+            this.columnIndex.BackColor = System.Drawing.SystemColors.Window;
+            this.columnIndex.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.columnIndex.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.columnIndex.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.columnIndex.Location = new System.Drawing.Point(816, 15);
+            this.columnIndex.Name = "columnIndex";
+            this.columnIndex.Size = new System.Drawing.Size(75, 26);
+            this.columnIndex.TabIndex = 102;
+            this.columnIndex.Text = "OK";
+            this.columnIndex.UseVisualStyleBackColor = false;
+            this.columnIndex.Click += new System.EventHandler(this.OnLoadCompleted);
+            // 
+            // MainTabs
+            // 
+            this.MainTabs.Controls.Add(this.targetValue);
+            this.MainTabs.Controls.Add(this.ScheduleTabPage);
+            this.MainTabs.Controls.Add(this.ReviewTabPage);
+            this.MainTabs.Controls.Add(this.FinishTabPage);
+            this.MainTabs.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.MainTabs.ItemSize = new System.Drawing.Size(117, 21);
+            this.MainTabs.Location = new System.Drawing.Point(0, 0);
+            this.MainTabs.Name = "MainTabs";
+            this.MainTabs.SelectedIndex = 0;
+            this.MainTabs.Size = new System.Drawing.Size(984, 593);
+            this.MainTabs.TabIndex = 108;
+            this.MainTabs.SelectedIndexChanged += new System.EventHandler(this.InitializeEntries);
+            // 
+            // targetValue
+            // 
+            this.targetValue.Controls.Add(this.fontSize);
+            this.targetValue.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.targetValue.Location = new System.Drawing.Point(4, 25);
+            this.targetValue.Name = "targetValue";
+            this.targetValue.Padding = new System.Windows.Forms.Padding(3);
+            this.targetValue.Size = new System.Drawing.Size(976, 564);
+            this.targetValue.TabIndex = 1;
+            this.targetValue.Text = "Common";
+            this.targetValue.UseVisualStyleBackColor = true;
+            this.targetValue.Enter += new System.EventHandler(this.HandleNoOp);
+            // 
+            // fontSize
+            // 
+            this.fontSize.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.fontSize.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.fontSize.IsSplitterFixed = true;
+            this.fontSize.Location = new System.Drawing.Point(3, 3);
+            this.fontSize.Name = "fontSize";
+            this.fontSize.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // fontSize.Panel1
+            // 
+            this.fontSize.Panel1.Controls.Add(this.markerValue);
+            this.fontSize.Panel1.Controls.Add(this.stateKey);
+            this.fontSize.Panel1.Controls.Add(this.dropTarget);
+            this.fontSize.Panel1.Controls.Add(this.dragOffset);
+            this.fontSize.Panel1.Controls.Add(this.tabIndexValue);
+            this.fontSize.Panel1.Controls.Add(this.applyButton);
+            this.fontSize.Panel1.Controls.Add(this.pressState);
+            this.fontSize.Panel1.Controls.Add(this.tooltipText);
+            this.fontSize.Panel1.Controls.Add(this.editBuffer);
+            this.fontSize.Panel1.Controls.Add(this.focusTarget);
+            this.fontSize.Panel1.Controls.Add(this.undoStack);
+            this.fontSize.Panel1.Controls.Add(this.scrollOffset);
+            this.fontSize.Panel1.Controls.Add(this.redoStack);
+            this.fontSize.Panel1.Controls.Add(this.anchorMode);
+            this.fontSize.Panel1.Controls.Add(this.dockSide);
+            // 
+            // fontSize.Panel2
+            // 
+            this.fontSize.Panel2.Controls.Add(this.dataView);
+            this.fontSize.Size = new System.Drawing.Size(970, 558);
+            this.fontSize.SplitterDistance = 85;
+            this.fontSize.TabIndex = 9;
+            // 
+            // markerValue
+            // 
+            this.markerValue.AutoSize = true;
+            this.markerValue.BackColor = System.Drawing.SystemColors.Window;
+            this.markerValue.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.markerValue.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.markerValue.Location = new System.Drawing.Point(890, 54);
+            this.markerValue.Name = "markerValue";
+            this.markerValue.Size = new System.Drawing.Size(75, 26);
+            this.markerValue.TabIndex = 106;
+            this.markerValue.Text = "n";
+            this.markerValue.UseVisualStyleBackColor = false;
+            this.markerValue.Click += new System.EventHandler(this.OnMarkerValueClick);
+            // 
+            // stateKey
+            // 
+            this.stateKey.AutoSize = true;
+            this.stateKey.BackColor = System.Drawing.SystemColors.Window;
+            this.stateKey.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.stateKey.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.stateKey.Location = new System.Drawing.Point(809, 54);
+            this.stateKey.Name = "stateKey";
+            this.stateKey.Size = new System.Drawing.Size(75, 26);
+            this.stateKey.TabIndex = 105;
+            this.stateKey.Text = "0";
+            this.stateKey.UseVisualStyleBackColor = false;
+            this.stateKey.Click += new System.EventHandler(this.OnStateKeyClick);
+            // 
+            // dropTarget
+            // 
+            this.dropTarget.AutoSize = true;
+            this.dropTarget.BackColor = System.Drawing.SystemColors.Window;
+            this.dropTarget.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.dropTarget.ForeColor = System.Drawing.Color.DarkGreen;
+            this.dropTarget.Image = global::qualaZo.Properties.Resources.ArrowImage;
+            this.dropTarget.Location = new System.Drawing.Point(769, 54);
+            this.dropTarget.Name = "dropTarget";
+            this.dropTarget.Size = new System.Drawing.Size(26, 26);
+            this.dropTarget.TabIndex = 104;
+            this.dropTarget.UseVisualStyleBackColor = false;
+            this.dropTarget.Click += new System.EventHandler(this.OnDropTargetClick);
+            // 
+            // dragOffset
+            // 
+            this.dragOffset.AutoSize = true;
+            this.dragOffset.BackColor = System.Drawing.SystemColors.Window;
+            this.dragOffset.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.dragOffset.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.dragOffset.Location = new System.Drawing.Point(713, 7);
+            this.dragOffset.Name = "dragOffset";
+            this.dragOffset.Size = new System.Drawing.Size(171, 26);
+            this.dragOffset.TabIndex = 103;
+            this.dragOffset.Text = "Remove All Actions";
+            this.dragOffset.UseVisualStyleBackColor = false;
+            this.dragOffset.Click += new System.EventHandler(this.OnDragOffsetClick);
+            // 
+            // tabIndexValue
+            // 
+            this.tabIndexValue.AutoSize = true;
+            this.tabIndexValue.BackColor = System.Drawing.SystemColors.Window;
+            this.tabIndexValue.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.tabIndexValue.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.tabIndexValue.Location = new System.Drawing.Point(303, 7);
+            this.tabIndexValue.Name = "tabIndexValue";
+            this.tabIndexValue.Size = new System.Drawing.Size(36, 26);
+            this.tabIndexValue.TabIndex = 102;
+            this.tabIndexValue.Text = "...";
+            this.tabIndexValue.UseVisualStyleBackColor = false;
+            this.tabIndexValue.Click += new System.EventHandler(this.OnTabIndexValueClick);
+            // 
+            // applyButton
+            // 
+            this.applyButton.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.applyButton.FormattingEnabled = true;
+            this.applyButton.Items.AddRange(new object[] {
+            "Only Run Task Once",
+            "Run Everytime Computer Boots Up",
+            "Run Once, Then Repeat Every Hour",
+            "Run Twice Daily",
+            "Run Every Hour"});
+            this.applyButton.Location = new System.Drawing.Point(155, 7);
+            this.applyButton.Name = "applyButton";
+            this.applyButton.Size = new System.Drawing.Size(142, 24);
+            this.applyButton.TabIndex = 10;
+            this.applyButton.SelectedIndexChanged += new System.EventHandler(this.OnApplySelectionChanged);
+            // 
+            // pressState
+            // 
+            this.pressState.AutoSize = true;
+            this.pressState.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.pressState.Location = new System.Drawing.Point(5, 10);
+            this.pressState.Margin = new System.Windows.Forms.Padding(5, 10, 3, 3);
+            this.pressState.Name = "pressState";
+            this.pressState.Size = new System.Drawing.Size(136, 16);
+            this.pressState.TabIndex = 9;
+            this.pressState.Text = "Activity";
+            // 
+            // tooltipText
+            // 
+            this.tooltipText.AutoSize = true;
+            this.tooltipText.Location = new System.Drawing.Point(38, 37);
+            this.tooltipText.Margin = new System.Windows.Forms.Padding(3);
+            this.tooltipText.Name = "tooltipText";
+            this.tooltipText.Size = new System.Drawing.Size(37, 16);
+            this.tooltipText.TabIndex = 2;
+            this.tooltipText.Text = "Output";
+            // 
+            // editBuffer
+            // 
+            this.editBuffer.AutoSize = true;
+            this.editBuffer.Location = new System.Drawing.Point(632, 37);
+            this.editBuffer.Name = "editBuffer";
+            this.editBuffer.Size = new System.Drawing.Size(45, 16);
+            this.editBuffer.TabIndex = 8;
+            this.editBuffer.Text = "Previ:";
+            // 
+            // focusTarget
+            // 
+            this.focusTarget.Location = new System.Drawing.Point(41, 56);
+            this.focusTarget.Name = "focusTarget";
+            this.focusTarget.Size = new System.Drawing.Size(181, 22);
+            this.focusTarget.TabIndex = 1;
+            this.focusTarget.TextChanged += new System.EventHandler(this.ResetSelection);
+            // 
+            // undoStack
+            // 
+            this.undoStack.AutoSize = true;
+            this.undoStack.Location = new System.Drawing.Point(514, 37);
+            this.undoStack.Name = "undoStack";
+            this.undoStack.Size = new System.Drawing.Size(40, 16);
+            this.undoStack.TabIndex = 7;
+            this.undoStack.Text = "Next:";
+            // 
+            // scrollOffset
+            // 
+            this.scrollOffset.FormattingEnabled = true;
+            this.scrollOffset.Location = new System.Drawing.Point(228, 56);
+            this.scrollOffset.Name = "scrollOffset";
+            this.scrollOffset.Size = new System.Drawing.Size(283, 24);
+            this.scrollOffset.TabIndex = 3;
+            this.scrollOffset.Text = "";
+            this.scrollOffset.SelectedIndexChanged += new System.EventHandler(this.HandleLoad2);
+            // 
+            // redoStack
+            // 
+            this.redoStack.AutoSize = true;
+            this.redoStack.Location = new System.Drawing.Point(225, 37);
+            this.redoStack.Name = "redoStack";
+            this.redoStack.Size = new System.Drawing.Size(47, 16);
+            this.redoStack.TabIndex = 6;
+            this.redoStack.Text = "Start:";
+            // 
+            // anchorMode
+            // 
+            this.anchorMode.FormattingEnabled = true;
+            this.anchorMode.Location = new System.Drawing.Point(517, 56);
+            this.anchorMode.Name = "anchorMode";
+            this.anchorMode.Size = new System.Drawing.Size(112, 24);
+            this.anchorMode.TabIndex = 4;
+            this.anchorMode.Text = "";
+            this.anchorMode.SelectedIndexChanged += new System.EventHandler(this.HandleRefreshClick);
+            // 
+            // dockSide
+            // 
+            this.dockSide.FormattingEnabled = true;
+            this.dockSide.Location = new System.Drawing.Point(635, 56);
+            this.dockSide.Margin = new System.Windows.Forms.Padding(3, 3, 3, 5);
+            this.dockSide.Name = "dockSide";
+            this.dockSide.Size = new System.Drawing.Size(128, 24);
+            this.dockSide.TabIndex = 5;
+            this.dockSide.Text = "";
+            this.dockSide.SelectedIndexChanged += new System.EventHandler(this.HandleStateChanged);
+            // 
+            // dataView
+            // 
+            this.dataView.AllowUserToAddRows = false;
+            this.dataView.AllowUserToDeleteRows = false;
+            this.dataView.AllowUserToResizeRows = false;
+            this.dataView.BackgroundColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle4.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            dataGridViewCellStyle4.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.ControlLight;
+            dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.dataView.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.dataView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.pendingCount,
+            this.queueDepth,
+            this.lookupTable,
+            this.profileName,
+            this.sessionToken,
+            this.hostAddress,
+            this.channelName,
+            this.routeCode,
+            this.ruleSet});
+            dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.ControlLight;
+            dataGridViewCellStyle5.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            dataGridViewCellStyle5.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle5.SelectionBackColor = System.Drawing.SystemColors.ControlLight;
+            dataGridViewCellStyle5.SelectionForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.dataView.DefaultCellStyle = dataGridViewCellStyle5;
+            this.dataView.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.dataView.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.dataView.GridColor = System.Drawing.SystemColors.ControlDark;
+            this.dataView.Location = new System.Drawing.Point(0, 0);
+            this.dataView.Name = "dataView";
+            this.dataView.ReadOnly = true;
+            this.dataView.RowHeadersVisible = false;
+            dataGridViewCellStyle6.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.dataView.RowsDefaultCellStyle = dataGridViewCellStyle6;
+            this.dataView.Size = new System.Drawing.Size(970, 469);
+            this.dataView.TabIndex = 0;
+            this.dataView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.HandleCellClick);
+            this.dataView.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.HandleCellFormatting);
+            // 
+            // pendingCount
+            // 
+            this.pendingCount.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            dataGridViewCellStyle7.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle7.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle7.NullValue = false;
+            dataGridViewCellStyle7.SelectionForeColor = System.Drawing.Color.Black;
+            this.pendingCount.DefaultCellStyle = dataGridViewCellStyle7;
+            this.pendingCount.HeaderText = "Select";
+            this.pendingCount.MinimumWidth = 25;
+            this.pendingCount.Name = "pendingCount";
+            this.pendingCount.ReadOnly = true;
+            this.pendingCount.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.pendingCount.Width = 25;
+            // 
+            // queueDepth
+            // 
+            this.queueDepth.HeaderText = "<path>\\<task>";
+            this.queueDepth.MinimumWidth = 36;
+            this.queueDepth.Name = "queueDepth";
+            this.queueDepth.ReadOnly = true;
+            this.queueDepth.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.queueDepth.Text = "<path>\\<task>";
+            this.queueDepth.Width = 36;
+            // 
+            // lookupTable
+            // 
+            this.lookupTable.HeaderText = "Next Run Time";
+            this.lookupTable.MinimumWidth = 100;
+            this.lookupTable.Name = "lookupTable";
+            this.lookupTable.ReadOnly = true;
+            this.lookupTable.Width = 272;
+            // 
+            // profileName
+            // 
+            this.profileName.HeaderText = "Last Result";
+            this.profileName.MinimumWidth = 100;
+            this.profileName.Name = "profileName";
+            this.profileName.ReadOnly = true;
+            this.profileName.Width = 175;
+            // 
+            // sessionToken
+            // 
+            this.sessionToken.HeaderText = "Last Run Time";
+            this.sessionToken.MinimumWidth = 50;
+            this.sessionToken.Name = "sessionToken";
+            this.sessionToken.ReadOnly = true;
+            this.sessionToken.Width = 90;
+            // 
+            // hostAddress
+            // 
+            this.hostAddress.HeaderText = "Next";
+            this.hostAddress.MinimumWidth = 55;
+            this.hostAddress.Name = "hostAddress";
+            this.hostAddress.ReadOnly = true;
+            this.hostAddress.Width = 64;
+            // 
+            // channelName
+            // 
+            this.channelName.HeaderText = "Last";
+            this.channelName.MinimumWidth = 85;
+            this.channelName.Name = "channelName";
+            this.channelName.ReadOnly = true;
+            this.channelName.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.channelName.Width = 110;
+            // 
+            // routeCode
+            // 
+            this.routeCode.HeaderText = "Missed";
+            this.routeCode.MinimumWidth = 60;
+            this.routeCode.Name = "routeCode";
+            this.routeCode.ReadOnly = true;
+            this.routeCode.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.routeCode.Width = 85;
+            // 
+            // ruleSet
+            // 
+            this.ruleSet.HeaderText = "State";
+            this.ruleSet.MinimumWidth = 85;
+            this.ruleSet.Name = "ruleSet";
+            this.ruleSet.ReadOnly = true;
+            this.ruleSet.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.ruleSet.Width = 110;
+            // 
+            // ScheduleTabPage
+            // 
+            this.ScheduleTabPage.Controls.Add(this.searchText);
+            this.ScheduleTabPage.Controls.Add(this.selectionMode);
+            this.ScheduleTabPage.Controls.Add(this.SummaryLabel);
+            this.ScheduleTabPage.Controls.Add(this.TimeTriggerRadio);
+            this.ScheduleTabPage.Controls.Add(this.buttonLabel);
+            this.ScheduleTabPage.Controls.Add(this.MonthlyTriggerRadio);
+            this.ScheduleTabPage.Controls.Add(this.queueSize);
+            this.ScheduleTabPage.Controls.Add(this.WeeklyTriggerRadio);
+            this.ScheduleTabPage.Controls.Add(this.tabTitle);
+            this.ScheduleTabPage.Controls.Add(this.DailyTriggerRadio);
+            this.ScheduleTabPage.Location = new System.Drawing.Point(4, 25);
+            this.ScheduleTabPage.Name = "ScheduleTabPage";
+            this.ScheduleTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.ScheduleTabPage.Size = new System.Drawing.Size(976, 564);
+            this.ScheduleTabPage.TabIndex = 0;
+            this.ScheduleTabPage.Text = "Schedule";
+            this.ScheduleTabPage.UseVisualStyleBackColor = true;
+            // 
+            // searchText
+            // 
+            this.searchText.BackColor = System.Drawing.SystemColors.Info;
+            this.searchText.Controls.Add(this.durationBox);
+            this.searchText.Controls.Add(this.timerInterval);
+            this.searchText.Controls.Add(this.delayValue);
+            this.searchText.Controls.Add(this.DurationTextBox);
+            this.searchText.Controls.Add(this.layoutMode);
+            this.searchText.Controls.Add(this.menuCaption);
+            this.searchText.Controls.Add(this.imageKey);
+            this.searchText.Controls.Add(this.StartTimePicker);
+            this.searchText.Controls.Add(this.StartDatePicker);
+            this.searchText.Controls.Add(this.iconKey);
+            this.searchText.Controls.Add(this.cellText);
+            this.searchText.Location = new System.Drawing.Point(45, 334);
+            this.searchText.Name = "searchText";
+            this.searchText.Size = new System.Drawing.Size(873, 78);
+            this.searchText.TabIndex = 21;
+            // 
+            // durationBox
+            // 
+            this.durationBox.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.durationBox.Location = new System.Drawing.Point(496, 42);
+            this.durationBox.Name = "durationBox";
+            this.durationBox.Size = new System.Drawing.Size(30, 21);
+            this.durationBox.TabIndex = 21;
+            this.durationBox.Text = "NA";
+            // 
+            // timerInterval
+            // 
+            this.timerInterval.AutoSize = true;
+            this.timerInterval.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.timerInterval.Location = new System.Drawing.Point(532, 45);
+            this.timerInterval.Name = "timerInterval";
+            this.timerInterval.Size = new System.Drawing.Size(82, 15);
+            this.timerInterval.TabIndex = 23;
+            this.timerInterval.Text = "Started At";
+            // 
+            // delayValue
+            // 
+            this.delayValue.AutoSize = true;
+            this.delayValue.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.delayValue.Location = new System.Drawing.Point(359, 45);
+            this.delayValue.Margin = new System.Windows.Forms.Padding(3);
+            this.delayValue.Name = "delayValue";
+            this.delayValue.Size = new System.Drawing.Size(131, 15);
+            this.delayValue.TabIndex = 22;
+            this.delayValue.Text = "TaskStartBoundary:";
+            // 
+            // DurationTextBox
+            // 
+            this.DurationTextBox.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.DurationTextBox.Location = new System.Drawing.Point(496, 18);
+            this.DurationTextBox.Name = "DurationTextBox";
+            this.DurationTextBox.Size = new System.Drawing.Size(30, 21);
+            this.DurationTextBox.TabIndex = 8;
+            this.DurationTextBox.Text = "NA";
+            // 
+            // layoutMode
+            // 
+            this.layoutMode.Location = new System.Drawing.Point(668, 15);
+            this.layoutMode.Name = "layoutMode";
+            this.layoutMode.Size = new System.Drawing.Size(75, 26);
+            this.layoutMode.TabIndex = 20;
+            this.layoutMode.Text = "Copy";
+            this.layoutMode.UseVisualStyleBackColor = true;
+            this.layoutMode.Click += new System.EventHandler(this.OnLayoutModeClick);
+            // 
+            // menuCaption
+            // 
+            this.menuCaption.AutoSize = true;
+            this.menuCaption.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.menuCaption.Location = new System.Drawing.Point(532, 21);
+            this.menuCaption.Name = "menuCaption";
+            this.menuCaption.Size = new System.Drawing.Size(51, 15);
+            this.menuCaption.TabIndex = 17;
+            this.menuCaption.Text = "TIO";
+            // 
+            // imageKey
+            // 
+            this.imageKey.AutoSize = true;
+            this.imageKey.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.imageKey.Location = new System.Drawing.Point(387, 21);
+            this.imageKey.Margin = new System.Windows.Forms.Padding(3);
+            this.imageKey.Name = "imageKey";
+            this.imageKey.Size = new System.Drawing.Size(103, 15);
+            this.imageKey.TabIndex = 16;
+            this.imageKey.Text = "";
+            // 
+            // StartTimePicker
+            // 
+            this.StartTimePicker.Format = System.Windows.Forms.DateTimePickerFormat.Time;
+            this.StartTimePicker.Location = new System.Drawing.Point(209, 18);
+            this.StartTimePicker.Name = "StartTimePicker";
+            this.StartTimePicker.ShowUpDown = true;
+            this.StartTimePicker.Size = new System.Drawing.Size(100, 21);
+            this.StartTimePicker.TabIndex = 4;
+            // 
+            // StartDatePicker
+            // 
+            this.StartDatePicker.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.StartDatePicker.Location = new System.Drawing.Point(103, 18);
+            this.StartDatePicker.Name = "StartDatePicker";
+            this.StartDatePicker.Size = new System.Drawing.Size(100, 21);
+            this.StartDatePicker.TabIndex = 3;
+            // 
+            // iconKey
+            // 
+            this.iconKey.AutoSize = true;
+            this.iconKey.Location = new System.Drawing.Point(25, 21);
+            this.iconKey.Name = "iconKey";
+            this.iconKey.Size = new System.Drawing.Size(72, 15);
+            this.iconKey.TabIndex = 2;
+            this.iconKey.Text = "Line";
+            // 
+            // cellText
+            // 
+            this.cellText.Location = new System.Drawing.Point(767, 15);
+            this.cellText.Name = "cellText";
+            this.cellText.Size = new System.Drawing.Size(75, 26);
+            this.cellText.TabIndex = 0;
+            this.cellText.Text = "Cancel";
+            this.cellText.UseVisualStyleBackColor = true;
+            this.cellText.Click += new System.EventHandler(this.OnSaveClick);
+            // 
+            // selectionMode
+            // 
+            this.selectionMode.AutoSize = true;
+            this.selectionMode.ForeColor = System.Drawing.Color.DarkGreen;
+            this.selectionMode.Location = new System.Drawing.Point(96, 304);
+            this.selectionMode.Name = "selectionMode";
+            this.selectionMode.Size = new System.Drawing.Size(325, 15);
+            this.selectionMode.TabIndex = 19;
+            this.selectionMode.Text = "Fail Trigger - Execute Copy w/ Option Selected:";
+            // 
+            // SummaryLabel
+            // 
+            this.SummaryLabel.BackColor = System.Drawing.SystemColors.Info;
+            this.SummaryLabel.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.SummaryLabel.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.SummaryLabel.Location = new System.Drawing.Point(42, 14);
+            this.SummaryLabel.Name = "SummaryLabel";
+            this.SummaryLabel.Size = new System.Drawing.Size(876, 44);
+            this.SummaryLabel.TabIndex = 18;
+            this.SummaryLabel.Text = resources.GetString("SummaryLabel.Text");
+            // 
+            // TimeTriggerRadio
+            // 
+            this.TimeTriggerRadio.AutoSize = true;
+            this.TimeTriggerRadio.Checked = true;
+            this.TimeTriggerRadio.Location = new System.Drawing.Point(73, 61);
+            this.TimeTriggerRadio.Name = "TimeTriggerRadio";
+            this.TimeTriggerRadio.Size = new System.Drawing.Size(54, 19);
+            this.TimeTriggerRadio.TabIndex = 14;
+            this.TimeTriggerRadio.TabStop = true;
+            this.TimeTriggerRadio.Text = "Interval";
+            this.TimeTriggerRadio.UseVisualStyleBackColor = true;
+            // 
+            // buttonLabel
+            // 
+            this.buttonLabel.Controls.Add(this.WeeksOfMonthListBox);
+            this.buttonLabel.Controls.Add(this.MonthlyDowDaysListBox);
+            this.buttonLabel.Controls.Add(this.MonthlyDowRadio);
+            this.buttonLabel.Controls.Add(this.MonthlyDayRadio);
+            this.buttonLabel.Controls.Add(this.MonthDaysListBox);
+            this.buttonLabel.Controls.Add(this.MonthsListBox);
+            this.buttonLabel.Controls.Add(this.menuEntry);
+            this.buttonLabel.Enabled = false;
+            this.buttonLabel.Location = new System.Drawing.Point(606, 80);
+            this.buttonLabel.Name = "buttonLabel";
+            this.buttonLabel.Size = new System.Drawing.Size(281, 248);
+            this.buttonLabel.TabIndex = 13;
+            this.buttonLabel.TabStop = false;
+            this.buttonLabel.Text = "Month";
+            // 
+            // WeeksOfMonthListBox
+            // 
+            this.WeeksOfMonthListBox.FormattingEnabled = true;
+            this.WeeksOfMonthListBox.ItemHeight = 15;
+            this.WeeksOfMonthListBox.Items.AddRange(new object[] {
+            "Last",
+            "1st",
+            "2nd",
+            "3rd",
+            "4th"});
+            this.WeeksOfMonthListBox.Location = new System.Drawing.Point(122, 45);
+            this.WeeksOfMonthListBox.Name = "WeeksOfMonthListBox";
+            this.WeeksOfMonthListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+            this.WeeksOfMonthListBox.Size = new System.Drawing.Size(80, 79);
+            this.WeeksOfMonthListBox.TabIndex = 18;
+            // 
+            // MonthlyDowDaysListBox
+            // 
+            this.MonthlyDowDaysListBox.FormattingEnabled = true;
+            this.MonthlyDowDaysListBox.ItemHeight = 15;
+            this.MonthlyDowDaysListBox.Items.AddRange(new object[] {
+            "SUN",
+            "MON",
+            "TUE",
+            "WED",
+            "THU",
+            "FRI",
+            "SAT"});
+            this.MonthlyDowDaysListBox.Location = new System.Drawing.Point(122, 130);
+            this.MonthlyDowDaysListBox.Name = "MonthlyDowDaysListBox";
+            this.MonthlyDowDaysListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+            this.MonthlyDowDaysListBox.Size = new System.Drawing.Size(80, 109);
+            this.MonthlyDowDaysListBox.TabIndex = 17;
+            // 
+            // MonthlyDowRadio
+            // 
+            this.MonthlyDowRadio.AutoSize = true;
+            this.MonthlyDowRadio.Checked = true;
+            this.MonthlyDowRadio.Location = new System.Drawing.Point(122, 20);
+            this.MonthlyDowRadio.Name = "MonthlyDowRadio";
+            this.MonthlyDowRadio.Size = new System.Drawing.Size(42, 19);
+            this.MonthlyDowRadio.TabIndex = 15;
+            this.MonthlyDowRadio.TabStop = true;
+            this.MonthlyDowRadio.Text = "Sec Idle";
+            this.MonthlyDowRadio.UseVisualStyleBackColor = true;
+            this.MonthlyDowRadio.CheckedChanged += new System.EventHandler(this.OnMonthlyDowChecked);
+            // 
+            // MonthlyDayRadio
+            // 
+            this.MonthlyDayRadio.AutoSize = true;
+            this.MonthlyDayRadio.Location = new System.Drawing.Point(210, 22);
+            this.MonthlyDayRadio.Name = "MonthlyDayRadio";
+            this.MonthlyDayRadio.Size = new System.Drawing.Size(53, 19);
+            this.MonthlyDayRadio.TabIndex = 13;
+            this.MonthlyDayRadio.Text = "Date/Time";
+            this.MonthlyDayRadio.UseVisualStyleBackColor = true;
+            this.MonthlyDayRadio.CheckedChanged += new System.EventHandler(this.OnMonthlyDayChecked);
+            // 
+            // MonthDaysListBox
+            // 
+            this.MonthDaysListBox.FormattingEnabled = true;
+            this.MonthDaysListBox.ItemHeight = 15;
+            this.MonthDaysListBox.Items.AddRange(new object[] {
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9",
+            "10",
+            "11",
+            "12",
+            "13",
+            "14",
+            "15",
+            "16",
+            "17",
+            "18",
+            "19",
+            "20",
+            "21",
+            "22",
+            "23",
+            "24",
+            "25",
+            "26",
+            "27",
+            "28",
+            "29",
+            "30",
+            "31"});
+            this.MonthDaysListBox.Location = new System.Drawing.Point(210, 47);
+            this.MonthDaysListBox.Name = "MonthDaysListBox";
+            this.MonthDaysListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+            this.MonthDaysListBox.Size = new System.Drawing.Size(61, 184);
+            this.MonthDaysListBox.TabIndex = 8;
+            // 
+            // MonthsListBox
+            // 
+            this.MonthsListBox.FormattingEnabled = true;
+            this.MonthsListBox.ItemHeight = 15;
+            this.MonthsListBox.Items.AddRange(new object[] {
+            "Jan",
+            "Feb",
+            "Mar",
+            "Apr",
+            "May",
+            "Jun",
+            "Jul",
+            "Aug",
+            "Sep",
+            "Oct",
+            "Nov",
+            "Dec"});
+            this.MonthsListBox.Location = new System.Drawing.Point(11, 45);
+            this.MonthsListBox.Name = "MonthsListBox";
+            this.MonthsListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+            this.MonthsListBox.Size = new System.Drawing.Size(100, 184);
+            this.MonthsListBox.TabIndex = 7;
+            // 
+            // menuEntry
+            // 
+            this.menuEntry.AutoSize = true;
+            this.menuEntry.Location = new System.Drawing.Point(11, 24);
+            this.menuEntry.Name = "menuEntry";
+            this.menuEntry.Size = new System.Drawing.Size(51, 15);
+            this.menuEntry.TabIndex = 6;
+            this.menuEntry.Text = "Name";
+            // 
+            // MonthlyTriggerRadio
+            // 
+            this.MonthlyTriggerRadio.AutoSize = true;
+            this.MonthlyTriggerRadio.Location = new System.Drawing.Point(612, 61);
+            this.MonthlyTriggerRadio.Name = "MonthlyTriggerRadio";
+            this.MonthlyTriggerRadio.Size = new System.Drawing.Size(68, 19);
+            this.MonthlyTriggerRadio.TabIndex = 12;
+            this.MonthlyTriggerRadio.Text = "Date";
+            this.MonthlyTriggerRadio.UseVisualStyleBackColor = true;
+            this.MonthlyTriggerRadio.CheckedChanged += new System.EventHandler(this.OnMonthlyTriggerChecked);
+            // 
+            // queueSize
+            // 
+            this.queueSize.Controls.Add(this.toolbarState);
+            this.queueSize.Controls.Add(this.WeeklyDaysListBox);
+            this.queueSize.Controls.Add(this.gridSource);
+            this.queueSize.Controls.Add(this.gridTarget);
+            this.queueSize.Controls.Add(this.WeeklyIntervalTextBox);
+            this.queueSize.Enabled = false;
+            this.queueSize.Location = new System.Drawing.Point(391, 80);
+            this.queueSize.Name = "queueSize";
+            this.queueSize.Size = new System.Drawing.Size(169, 175);
+            this.queueSize.TabIndex = 11;
+            this.queueSize.TabStop = false;
+            this.queueSize.Text = "Month";
+            // 
+            // toolbarState
+            // 
+            this.toolbarState.AutoSize = true;
+            this.toolbarState.Location = new System.Drawing.Point(6, 47);
+            this.toolbarState.Name = "toolbarState";
+            this.toolbarState.Size = new System.Drawing.Size(24, 15);
+            this.toolbarState.TabIndex = 9;
+            this.toolbarState.Text = "UR";
+            // 
+            // WeeklyDaysListBox
+            // 
+            this.WeeklyDaysListBox.FormattingEnabled = true;
+            this.WeeklyDaysListBox.ItemHeight = 15;
+            this.WeeklyDaysListBox.Items.AddRange(new object[] {
+            "SUN",
+            "MON",
+            "TUE",
+            "WED",
+            "THU",
+            "FRI",
+            "SAT"});
+            this.WeeklyDaysListBox.Location = new System.Drawing.Point(36, 53);
+            this.WeeklyDaysListBox.Name = "WeeklyDaysListBox";
+            this.WeeklyDaysListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
+            this.WeeklyDaysListBox.Size = new System.Drawing.Size(80, 109);
+            this.WeeklyDaysListBox.TabIndex = 8;
+            // 
+            // gridSource
+            // 
+            this.gridSource.AutoSize = true;
+            this.gridSource.Location = new System.Drawing.Point(6, 23);
+            this.gridSource.Name = "gridSource";
+            this.gridSource.Size = new System.Drawing.Size(74, 15);
+            this.gridSource.TabIndex = 5;
+            this.gridSource.Text = "Status";
+            // 
+            // gridTarget
+            // 
+            this.gridTarget.AutoSize = true;
+            this.gridTarget.Location = new System.Drawing.Point(122, 23);
+            this.gridTarget.Name = "gridTarget";
+            this.gridTarget.Size = new System.Drawing.Size(42, 15);
+            this.gridTarget.TabIndex = 6;
+            this.gridTarget.Text = "";
+            // 
+            // WeeklyIntervalTextBox
+            // 
+            this.WeeklyIntervalTextBox.Location = new System.Drawing.Point(86, 20);
+            this.WeeklyIntervalTextBox.Name = "WeeklyIntervalTextBox";
+            this.WeeklyIntervalTextBox.Size = new System.Drawing.Size(30, 21);
+            this.WeeklyIntervalTextBox.TabIndex = 7;
+            this.WeeklyIntervalTextBox.Text = "NA";
+            // 
+            // WeeklyTriggerRadio
+            // 
+            this.WeeklyTriggerRadio.AutoSize = true;
+            this.WeeklyTriggerRadio.Location = new System.Drawing.Point(400, 61);
+            this.WeeklyTriggerRadio.Name = "WeeklyTriggerRadio";
+            this.WeeklyTriggerRadio.Size = new System.Drawing.Size(64, 19);
+            this.WeeklyTriggerRadio.TabIndex = 10;
+            this.WeeklyTriggerRadio.Text = "Once";
+            this.WeeklyTriggerRadio.UseVisualStyleBackColor = true;
+            this.WeeklyTriggerRadio.CheckedChanged += new System.EventHandler(this.OnWeeklyTriggerChecked);
+            // 
+            // tabTitle
+            // 
+            this.tabTitle.Controls.Add(this.dateStamp);
+            this.tabTitle.Controls.Add(this.timeStamp);
+            this.tabTitle.Controls.Add(this.DailyIntervalTextBox);
+            this.tabTitle.Enabled = false;
+            this.tabTitle.Location = new System.Drawing.Point(177, 80);
+            this.tabTitle.Name = "tabTitle";
+            this.tabTitle.Size = new System.Drawing.Size(169, 52);
+            this.tabTitle.TabIndex = 9;
+            this.tabTitle.TabStop = false;
+            this.tabTitle.Text = "On Idle";
+            // 
+            // dateStamp
+            // 
+            this.dateStamp.AutoSize = true;
+            this.dateStamp.Location = new System.Drawing.Point(6, 23);
+            this.dateStamp.Name = "dateStamp";
+            this.dateStamp.Size = new System.Drawing.Size(74, 15);
+            this.dateStamp.TabIndex = 5;
+            this.dateStamp.Text = "Result";
+            // 
+            // timeStamp
+            // 
+            this.timeStamp.AutoSize = true;
+            this.timeStamp.Location = new System.Drawing.Point(122, 23);
+            this.timeStamp.Name = "timeStamp";
+            this.timeStamp.Size = new System.Drawing.Size(32, 15);
+            this.timeStamp.TabIndex = 6;
+            this.timeStamp.Text = "";
+            // 
+            // DailyIntervalTextBox
+            // 
+            this.DailyIntervalTextBox.Location = new System.Drawing.Point(86, 20);
+            this.DailyIntervalTextBox.Name = "DailyIntervalTextBox";
+            this.DailyIntervalTextBox.Size = new System.Drawing.Size(30, 21);
+            this.DailyIntervalTextBox.TabIndex = 7;
+            this.DailyIntervalTextBox.Text = "NA";
+            // 
+            // DailyTriggerRadio
+            // 
+            this.DailyTriggerRadio.AutoSize = true;
+            this.DailyTriggerRadio.Location = new System.Drawing.Point(186, 61);
+            this.DailyTriggerRadio.Name = "DailyTriggerRadio";
+            this.DailyTriggerRadio.Size = new System.Drawing.Size(52, 19);
+            this.DailyTriggerRadio.TabIndex = 8;
+            this.DailyTriggerRadio.Text = "Day";
+            this.DailyTriggerRadio.UseVisualStyleBackColor = true;
+            this.DailyTriggerRadio.CheckedChanged += new System.EventHandler(this.OnDailyTriggerChecked);
+            // 
+            // ReviewTabPage
+            // 
+            this.ReviewTabPage.Controls.Add(this.commandKey);
+            this.ReviewTabPage.Location = new System.Drawing.Point(4, 25);
+            this.ReviewTabPage.Name = "ReviewTabPage";
+            this.ReviewTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.ReviewTabPage.Size = new System.Drawing.Size(976, 564);
+            this.ReviewTabPage.TabIndex = 2;
+            this.ReviewTabPage.Text = "Result";
+            this.ReviewTabPage.UseVisualStyleBackColor = true;
+            // 
+            // commandKey
+            // 
+            this.commandKey.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.commandKey.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.commandKey.IsSplitterFixed = true;
+            this.commandKey.Location = new System.Drawing.Point(3, 3);
+            this.commandKey.Name = "commandKey";
+            this.commandKey.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // commandKey.Panel1
+            // 
+            this.commandKey.Panel1.Controls.Add(this.nextCheck);
+            this.commandKey.Panel1.Controls.Add(this.cursorIndex);
+            this.commandKey.Panel1.Controls.Add(this.lastUpdate);
+            this.commandKey.Panel1.Controls.Add(this.flagValue);
+            // 
+            // commandKey.Panel2
+            // 
+            this.commandKey.Panel2.Controls.Add(this.eventKey);
+            this.commandKey.Size = new System.Drawing.Size(970, 558);
+            this.commandKey.SplitterDistance = 85;
+            this.commandKey.TabIndex = 0;
+            // 
+            // nextCheck
+            // 
+            this.nextCheck.AutoSize = true;
+            this.nextCheck.BackColor = System.Drawing.SystemColors.Window;
+            this.nextCheck.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.nextCheck.ForeColor = System.Drawing.Color.DarkGreen;
+            this.nextCheck.Image = global::qualaZo.Properties.Resources.ArrowImage;
+            this.nextCheck.Location = new System.Drawing.Point(705, 41);
+            this.nextCheck.Name = "nextCheck";
+            this.nextCheck.Size = new System.Drawing.Size(26, 26);
+            this.nextCheck.TabIndex = 105;
+            this.nextCheck.UseVisualStyleBackColor = false;
+            this.nextCheck.Click += new System.EventHandler(this.HandleSelectionChanged);
+            // 
+            // cursorIndex
+            // 
+            this.cursorIndex.Appearance = System.Windows.Forms.Appearance.Button;
+            this.cursorIndex.AutoSize = true;
+            this.cursorIndex.Location = new System.Drawing.Point(615, 42);
+            this.cursorIndex.Name = "cursorIndex";
+            this.cursorIndex.Size = new System.Drawing.Size(84, 25);
+            this.cursorIndex.TabIndex = 2;
+            this.cursorIndex.Text = "Runner";
+            this.cursorIndex.UseVisualStyleBackColor = true;
+            this.cursorIndex.CheckedChanged += new System.EventHandler(this.HandlePageChanged);
+            // 
+            // lastUpdate
+            // 
+            this.lastUpdate.Appearance = System.Windows.Forms.Appearance.Button;
+            this.lastUpdate.AutoSize = true;
+            this.lastUpdate.Checked = true;
+            this.lastUpdate.Location = new System.Drawing.Point(545, 42);
+            this.lastUpdate.Name = "lastUpdate";
+            this.lastUpdate.Size = new System.Drawing.Size(64, 25);
+            this.lastUpdate.TabIndex = 1;
+            this.lastUpdate.TabStop = true;
+            this.lastUpdate.Text = "Idle";
+            this.lastUpdate.UseVisualStyleBackColor = true;
+            this.lastUpdate.CheckedChanged += new System.EventHandler(this.HandleInputChanged);
+            // 
+            // flagValue
+            // 
+            this.flagValue.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.flagValue.Location = new System.Drawing.Point(809, 41);
+            this.flagValue.Name = "flagValue";
+            this.flagValue.Size = new System.Drawing.Size(75, 26);
+            this.flagValue.TabIndex = 0;
+            this.flagValue.Text = "0";
+            this.flagValue.UseVisualStyleBackColor = true;
+            this.flagValue.Click += new System.EventHandler(this.ApplyPageSettings);
+            // 
+            // eventKey
+            // 
+            this.eventKey.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.eventKey.Location = new System.Drawing.Point(0, 0);
+            this.eventKey.Multiline = true;
+            this.eventKey.Name = "eventKey";
+            this.eventKey.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.eventKey.Size = new System.Drawing.Size(970, 469);
+            this.eventKey.TabIndex = 0;
+            // 
+            // FinishTabPage
+            // 
+            this.FinishTabPage.Controls.Add(this.retryLimit);
+            this.FinishTabPage.Location = new System.Drawing.Point(4, 25);
+            this.FinishTabPage.Name = "FinishTabPage";
+            this.FinishTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.FinishTabPage.Size = new System.Drawing.Size(976, 564);
+            this.FinishTabPage.TabIndex = 3;
+            this.FinishTabPage.Text = "Security";
+            this.FinishTabPage.UseVisualStyleBackColor = true;
+            this.FinishTabPage.Enter += new System.EventHandler(this.HandleSave);
+            // 
+            // retryLimit
+            // 
+            this.retryLimit.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.retryLimit.Location = new System.Drawing.Point(3, 3);
+            this.retryLimit.Name = "retryLimit";
+            this.retryLimit.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // retryLimit.Panel1
+            // 
+            this.retryLimit.Panel1.Controls.Add(this.progressBar);
+            this.retryLimit.Panel1.Controls.Add(this.headerText);
+            this.retryLimit.Panel1.Controls.Add(this.footerText);
+            this.retryLimit.Panel1.Controls.Add(this.isEnabledFlag);
+            this.retryLimit.Panel1.Controls.Add(this.accentColor);
+            this.retryLimit.Panel1.Controls.Add(this.highlightColor);
+            this.retryLimit.Panel1.Controls.Add(this.marginSize);
+            this.retryLimit.Panel1.Controls.Add(this.paddingSize);
+            this.retryLimit.Panel1.Controls.Add(this.shadowOffset);
+            // 
+            // retryLimit.Panel2
+            // 
+            this.retryLimit.Panel2.Controls.Add(this.borderWidth);
+            this.retryLimit.Size = new System.Drawing.Size(970, 558);
+            this.retryLimit.SplitterDistance = 85;
+            this.retryLimit.TabIndex = 0;
+            // 
+            // progressBar
+            // 
+            this.progressBar.AutoSize = true;
+            this.progressBar.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.progressBar.ForeColor = System.Drawing.SystemColors.HotTrack;
+            this.progressBar.Location = new System.Drawing.Point(322, 19);
+            this.progressBar.Margin = new System.Windows.Forms.Padding(5, 10, 3, 3);
+            this.progressBar.Name = "progressBar";
+            this.progressBar.Size = new System.Drawing.Size(350, 16);
+            this.progressBar.TabIndex = 115;
+            this.progressBar.Text = "Use to constantly perform a task in intervals";
+            this.progressBar.UseMnemonic = false;
+            // 
+            // headerText
+            // 
+            this.headerText.AutoSize = true;
+            this.headerText.BackColor = System.Drawing.SystemColors.Window;
+            this.headerText.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.headerText.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.headerText.Location = new System.Drawing.Point(529, 41);
+            this.headerText.Name = "headerText";
+            this.headerText.Size = new System.Drawing.Size(75, 26);
+            this.headerText.TabIndex = 114;
+            this.headerText.Text = "Refresh";
+            this.headerText.UseVisualStyleBackColor = false;
+            this.headerText.Click += new System.EventHandler(this.HandleClearClick);
+            // 
+            // footerText
+            // 
+            this.footerText.AutoSize = true;
+            this.footerText.BackColor = System.Drawing.SystemColors.Window;
+            this.footerText.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.footerText.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.footerText.Location = new System.Drawing.Point(448, 41);
+            this.footerText.Name = "footerText";
+            this.footerText.Size = new System.Drawing.Size(75, 26);
+            this.footerText.TabIndex = 113;
+            this.footerText.Text = "Edit";
+            this.footerText.UseVisualStyleBackColor = false;
+            this.footerText.Click += new System.EventHandler(this.HandleCancelClick);
+            // 
+            // isEnabledFlag
+            // 
+            this.isEnabledFlag.AutoSize = true;
+            this.isEnabledFlag.BackColor = System.Drawing.SystemColors.Window;
+            this.isEnabledFlag.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.isEnabledFlag.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.isEnabledFlag.Location = new System.Drawing.Point(367, 41);
+            this.isEnabledFlag.Name = "isEnabledFlag";
+            this.isEnabledFlag.Size = new System.Drawing.Size(75, 26);
+            this.isEnabledFlag.TabIndex = 112;
+            this.isEnabledFlag.Text = "Copy";
+            this.isEnabledFlag.UseVisualStyleBackColor = false;
+            this.isEnabledFlag.Click += new System.EventHandler(this.HandleStartClick);
+            // 
+            // accentColor
+            // 
+            this.accentColor.AutoSize = true;
+            this.accentColor.BackColor = System.Drawing.SystemColors.Window;
+            this.accentColor.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.accentColor.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.accentColor.Location = new System.Drawing.Point(865, 41);
+            this.accentColor.Name = "accentColor";
+            this.accentColor.Size = new System.Drawing.Size(75, 26);
+            this.accentColor.TabIndex = 111;
+            this.accentColor.Text = "n";
+            this.accentColor.UseVisualStyleBackColor = false;
+            // 
+            // highlightColor
+            // 
+            this.highlightColor.AutoSize = true;
+            this.highlightColor.BackColor = System.Drawing.SystemColors.Window;
+            this.highlightColor.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.highlightColor.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.highlightColor.Location = new System.Drawing.Point(784, 41);
+            this.highlightColor.Name = "highlightColor";
+            this.highlightColor.Size = new System.Drawing.Size(75, 26);
+            this.highlightColor.TabIndex = 110;
+            this.highlightColor.Text = "n";
+            this.highlightColor.UseVisualStyleBackColor = false;
+            this.highlightColor.Click += new System.EventHandler(this.HandleApplyAndRefresh);
+            // 
+            // marginSize
+            // 
+            this.marginSize.AutoSize = true;
+            this.marginSize.BackColor = System.Drawing.SystemColors.Window;
+            this.marginSize.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.marginSize.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.marginSize.Location = new System.Drawing.Point(166, 41);
+            this.marginSize.Name = "marginSize";
+            this.marginSize.Size = new System.Drawing.Size(36, 26);
+            this.marginSize.TabIndex = 109;
+            this.marginSize.Text = "...";
+            this.marginSize.UseVisualStyleBackColor = false;
+            this.marginSize.Click += new System.EventHandler(this.HandleLoad);
+            // 
+            // paddingSize
+            // 
+            this.paddingSize.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.paddingSize.FormattingEnabled = true;
+            this.paddingSize.Location = new System.Drawing.Point(18, 43);
+            this.paddingSize.Name = "paddingSize";
+            this.paddingSize.Size = new System.Drawing.Size(142, 23);
+            this.paddingSize.TabIndex = 108;
+            // 
+            // shadowOffset
+            // 
+            this.shadowOffset.AutoSize = true;
+            this.shadowOffset.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.shadowOffset.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.shadowOffset.Location = new System.Drawing.Point(5, 21);
+            this.shadowOffset.Margin = new System.Windows.Forms.Padding(5, 10, 3, 3);
+            this.shadowOffset.Name = "shadowOffset";
+            this.shadowOffset.Size = new System.Drawing.Size(136, 16);
+            this.shadowOffset.TabIndex = 107;
+            this.shadowOffset.Text = "Action";
+            // 
+            // borderWidth
+            // 
+            this.borderWidth.AllowUserToAddRows = false;
+            this.borderWidth.AllowUserToDeleteRows = false;
+            this.borderWidth.AllowUserToResizeRows = false;
+            this.borderWidth.BackgroundColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
+            dataGridViewCellStyle2.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            dataGridViewCellStyle2.ForeColor = System.Drawing.SystemColors.WindowText;
+            dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.ControlLight;
+            dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+            this.borderWidth.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.borderWidth.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.borderWidth.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.anchorOffset,
+            this.ribbonState,
+            this.Timeout,
+            this.cacheHandle,
+            this.bufferHandle});
+            dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+            dataGridViewCellStyle3.BackColor = System.Drawing.SystemColors.ControlLight;
+            dataGridViewCellStyle3.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            dataGridViewCellStyle3.ForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.ControlLight;
+            dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.ControlText;
+            dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
+            this.borderWidth.DefaultCellStyle = dataGridViewCellStyle3;
+            this.borderWidth.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.borderWidth.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.borderWidth.GridColor = System.Drawing.SystemColors.ControlDark;
+            this.borderWidth.Location = new System.Drawing.Point(0, 0);
+            this.borderWidth.Name = "borderWidth";
+            this.borderWidth.ReadOnly = true;
+            this.borderWidth.RowHeadersVisible = false;
+            dataGridViewCellStyle8.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.borderWidth.RowsDefaultCellStyle = dataGridViewCellStyle8;
+            this.borderWidth.Size = new System.Drawing.Size(970, 469);
+            this.borderWidth.TabIndex = 1;
+            // 
+            // anchorOffset
+            // 
+            this.anchorOffset.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.None;
+            dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Window;
+            dataGridViewCellStyle1.ForeColor = System.Drawing.Color.Black;
+            dataGridViewCellStyle1.NullValue = false;
+            dataGridViewCellStyle1.SelectionForeColor = System.Drawing.Color.Black;
+            this.anchorOffset.DefaultCellStyle = dataGridViewCellStyle1;
+            this.anchorOffset.HeaderText = "Show";
+            this.anchorOffset.MinimumWidth = 25;
+            this.anchorOffset.Name = "anchorOffset";
+            this.anchorOffset.ReadOnly = true;
+            this.anchorOffset.Resizable = System.Windows.Forms.DataGridViewTriState.False;
+            this.anchorOffset.Width = 25;
+            // 
+            // ribbonState
+            // 
+            this.ribbonState.HeaderText = "Location";
+            this.ribbonState.MinimumWidth = 55;
+            this.ribbonState.Name = "ribbonState";
+            this.ribbonState.ReadOnly = true;
+            this.ribbonState.Width = 130;
+            // 
+            // Timeout
+            // 
+            this.Timeout.HeaderText = "Timeout(sec)";
+            this.Timeout.Name = "Timeout";
+            this.Timeout.ReadOnly = true;
+            this.Timeout.Width = 60;
+            // 
+            // cacheHandle
+            // 
+            this.cacheHandle.HeaderText = "Name";
+            this.cacheHandle.MinimumWidth = 100;
+            this.cacheHandle.Name = "cacheHandle";
+            this.cacheHandle.ReadOnly = true;
+            this.cacheHandle.Width = 275;
+            // 
+            // bufferHandle
+            // 
+            this.bufferHandle.HeaderText = "Description";
+            this.bufferHandle.MinimumWidth = 100;
+            this.bufferHandle.Name = "bufferHandle";
+            this.bufferHandle.ReadOnly = true;
+            this.bufferHandle.Width = 575;
+            // 
+            // zoomLevel
+            // 
+            this.zoomLevel.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.zoomLevel.FixedPanel = System.Windows.Forms.FixedPanel.Panel1;
+            this.zoomLevel.IsSplitterFixed = true;
+            this.zoomLevel.Location = new System.Drawing.Point(0, 0);
+            this.zoomLevel.Name = "zoomLevel";
+            this.zoomLevel.Orientation = System.Windows.Forms.Orientation.Horizontal;
+            // 
+            // zoomLevel.Panel1
+            // 
+            this.zoomLevel.Panel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(192)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
+            this.zoomLevel.Panel1.Controls.Add(this.hostName);
+            this.zoomLevel.Panel1.Controls.Add(this.columnIndex);
+            this.zoomLevel.Panel1.Controls.Add(this.sourceHandle);
+            // 
+            // zoomLevel.Panel2
+            // 
+            this.zoomLevel.Panel2.Controls.Add(this.MainTabs);
+            this.zoomLevel.Size = new System.Drawing.Size(984, 652);
+            this.zoomLevel.SplitterDistance = 55;
+            this.zoomLevel.TabIndex = 109;
+            // 
+            // viewMode
+            // 
+            this.viewMode.DefaultExt = "*.xml";
+            this.viewMode.Multiselect = true;
+            this.viewMode.Title = "Select Scheduled Job File";
+            // 
+            // WizardScheduler
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.SystemColors.Window;
+            this.ClientSize = new System.Drawing.Size(984, 667);
+            this.Controls.Add(this.zoomLevel);
+            this.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Margin = new System.Windows.Forms.Padding(4);
+            this.Name = "WizardScheduler";
+            this.Padding = new System.Windows.Forms.Padding(0, 0, 0, 15);
+            this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
+            this.Text = "Scheduled Task Wizard";
+            this.Load += new System.EventHandler(this.OnSortRequested);
+            this.MainTabs.ResumeLayout(false);
+            this.targetValue.ResumeLayout(false);
+            this.fontSize.Panel1.ResumeLayout(false);
+            this.fontSize.Panel1.PerformLayout();
+            this.fontSize.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.fontSize)).EndInit();
+            this.fontSize.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.dataView)).EndInit();
+            this.ScheduleTabPage.ResumeLayout(false);
+            this.ScheduleTabPage.PerformLayout();
+            this.searchText.ResumeLayout(false);
+            this.searchText.PerformLayout();
+            this.buttonLabel.ResumeLayout(false);
+            this.buttonLabel.PerformLayout();
+            this.queueSize.ResumeLayout(false);
+            this.queueSize.PerformLayout();
+            this.tabTitle.ResumeLayout(false);
+            this.tabTitle.PerformLayout();
+            this.ReviewTabPage.ResumeLayout(false);
+            this.commandKey.Panel1.ResumeLayout(false);
+            this.commandKey.Panel1.PerformLayout();
+            this.commandKey.Panel2.ResumeLayout(false);
+            this.commandKey.Panel2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.commandKey)).EndInit();
+            this.commandKey.ResumeLayout(false);
+            this.FinishTabPage.ResumeLayout(false);
+            this.retryLimit.Panel1.ResumeLayout(false);
+            this.retryLimit.Panel1.PerformLayout();
+            this.retryLimit.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.retryLimit)).EndInit();
+            this.retryLimit.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.borderWidth)).EndInit();
+            this.zoomLevel.Panel1.ResumeLayout(false);
+            this.zoomLevel.Panel1.PerformLayout();
+            this.zoomLevel.Panel2.ResumeLayout(false);
+            ((System.ComponentModel.ISupportInitialize)(this.zoomLevel)).EndInit();
+            this.zoomLevel.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+    }
+}
