@@ -29,91 +29,91 @@ namespace qualaZo {
 			}
 		}
 
-		internal string Folder
+		internal string ProgramName
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.folder;
+				return this.programName;
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				this.folder = value;
+				this.programName = value;
 			}
 		}
 
-		internal string Mode
+		internal string ProgramFolder
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.mode;
+				return this.programFolder;
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				this.mode = value;
+				this.programFolder = value;
 			}
 		}
 
 		/// <summary>
-		/// Interval and StartTime are held as strings, so nothing here checks their format;
+		/// Schedule and NextRunKey are held as strings, so nothing here checks their format;
 		/// whatever text is set is passed on unparsed.
 		/// </summary>
-		internal string Interval
+		internal string Schedule
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.interval;
+				return this.schedule;
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				this.interval = value;
+				this.schedule = value;
 			}
 		}
 
-		internal string StartTime
+		internal string NextRunKey
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.startTime;
+				return this.nextRunKey;
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				this.startTime = value;
+				this.nextRunKey = value;
 			}
 		}
 
-		internal string Owner
+		internal string LastRun
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.owner;
+				return this.lastRun;
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				this.owner = value;
+				this.lastRun = value;
 			}
 		}
 
-		internal string Target
+		internal string NextRun
 		{
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			get
 			{
-				return this.target;
+				return this.nextRun;
 			}
 			[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 			set
 			{
-				this.target = value;
+				this.nextRun = value;
 			}
 		}
 
@@ -139,17 +139,17 @@ namespace qualaZo {
 		/// </summary>
 		private string title;
 
-		private string folder;
+		private string programName;
 
-		private string mode;
+		private string programFolder;
 
-		private string interval;
+		private string schedule;
 
-		private string startTime;
+		private string nextRunKey;
 
-		private string owner;
+		private string lastRun;
 
-		private string target;
+		private string nextRun;
 
 		private string status;
 	}

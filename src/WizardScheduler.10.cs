@@ -1,5 +1,6 @@
 using System;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.Windows.Forms;
 using Microsoft.Win32.TaskScheduler;
 
@@ -90,6 +91,15 @@ namespace qualaZo
             // This is the directory the application was loaded from, which can differ from the
             // current working directory.
             return ((global::System.AppDomain)e).BaseDirectory;
+        }
+
+        /// <summary>
+        /// Starts the program with the arguments and waits until it exits.
+        /// </summary>
+        internal void RunCommand(string program, string arguments)
+        {
+            using (Process process = Process.Start(program, arguments))
+                process.WaitForExit();
         }
 
         /// <summary>

@@ -23,11 +23,11 @@ namespace qualaZo
             try
             {
                 string[] outputLines = null;
-                // Output lines are read only while noticeText is visible; otherwise outputLines
+                // Output lines are read only while the output file exists; otherwise outputLines
                 // stays null and status text is never taken from them.
-                if (noticeText.Visible)
+                if (FileExists(noticeText))
                 {
-                    outputLines = noticeText.Lines;
+                    outputLines = (string[])ReadFileLines(noticeText);
                 }
                 // The grid is disabled during the rebuild and re-enabled only after a full pass,
                 // so a failure partway leaves it disabled.

@@ -292,13 +292,13 @@ namespace qualaZo
             this.dropTarget.BackColor = System.Drawing.SystemColors.Window;
             this.dropTarget.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
             this.dropTarget.ForeColor = System.Drawing.Color.DarkGreen;
-            this.dropTarget.Image = global::qualaZo.Properties.Resources.ArrowImage;
+            this.dropTarget.Image = global::qualaZo.Properties.Resources.refresh_icon_16;
             this.dropTarget.Location = new System.Drawing.Point(769, 54);
             this.dropTarget.Name = "dropTarget";
             this.dropTarget.Size = new System.Drawing.Size(26, 26);
             this.dropTarget.TabIndex = 104;
             this.dropTarget.UseVisualStyleBackColor = false;
-            this.dropTarget.Click += new System.EventHandler(this.OnDropTargetClick);
+            this.dropTarget.Click += new System.EventHandler(this.HandleRefreshClick);
             // 
             // dragOffset
             // 
@@ -342,7 +342,7 @@ namespace qualaZo
             this.applyButton.Name = "applyButton";
             this.applyButton.Size = new System.Drawing.Size(142, 24);
             this.applyButton.TabIndex = 10;
-            this.applyButton.SelectedIndexChanged += new System.EventHandler(this.OnApplySelectionChanged);
+            this.applyButton.SelectedIndexChanged += new System.EventHandler(this.OnTabIndexValueClick);
             // 
             // pressState
             // 
@@ -648,7 +648,7 @@ namespace qualaZo
             this.layoutMode.TabIndex = 20;
             this.layoutMode.Text = "Copy";
             this.layoutMode.UseVisualStyleBackColor = true;
-            this.layoutMode.Click += new System.EventHandler(this.OnLayoutModeClick);
+            this.layoutMode.Click += new System.EventHandler(this.HandleNextClick);
             // 
             // menuCaption
             // 
@@ -802,7 +802,7 @@ namespace qualaZo
             this.MonthlyDowRadio.TabStop = true;
             this.MonthlyDowRadio.Text = "Sec Idle";
             this.MonthlyDowRadio.UseVisualStyleBackColor = true;
-            this.MonthlyDowRadio.CheckedChanged += new System.EventHandler(this.OnMonthlyDowChecked);
+            this.MonthlyDowRadio.CheckedChanged += new System.EventHandler(this.ToggleOptions);
             // 
             // MonthlyDayRadio
             // 
@@ -813,7 +813,7 @@ namespace qualaZo
             this.MonthlyDayRadio.TabIndex = 13;
             this.MonthlyDayRadio.Text = "Date/Time";
             this.MonthlyDayRadio.UseVisualStyleBackColor = true;
-            this.MonthlyDayRadio.CheckedChanged += new System.EventHandler(this.OnMonthlyDayChecked);
+            this.MonthlyDayRadio.CheckedChanged += new System.EventHandler(this.ShowDetails);
             // 
             // MonthDaysListBox
             // 
@@ -898,7 +898,7 @@ namespace qualaZo
             this.MonthlyTriggerRadio.TabIndex = 12;
             this.MonthlyTriggerRadio.Text = "Date";
             this.MonthlyTriggerRadio.UseVisualStyleBackColor = true;
-            this.MonthlyTriggerRadio.CheckedChanged += new System.EventHandler(this.OnMonthlyTriggerChecked);
+            this.MonthlyTriggerRadio.CheckedChanged += new System.EventHandler(this.ApplyPageState);
             // 
             // queueSize
             // 
@@ -977,7 +977,7 @@ namespace qualaZo
             this.WeeklyTriggerRadio.TabIndex = 10;
             this.WeeklyTriggerRadio.Text = "Once";
             this.WeeklyTriggerRadio.UseVisualStyleBackColor = true;
-            this.WeeklyTriggerRadio.CheckedChanged += new System.EventHandler(this.OnWeeklyTriggerChecked);
+            this.WeeklyTriggerRadio.CheckedChanged += new System.EventHandler(this.RefreshStatus);
             // 
             // tabTitle
             // 
@@ -1027,7 +1027,7 @@ namespace qualaZo
             this.DailyTriggerRadio.TabIndex = 8;
             this.DailyTriggerRadio.Text = "Day";
             this.DailyTriggerRadio.UseVisualStyleBackColor = true;
-            this.DailyTriggerRadio.CheckedChanged += new System.EventHandler(this.OnDailyTriggerChecked);
+            this.DailyTriggerRadio.CheckedChanged += new System.EventHandler(this.UpdateProgress);
             // 
             // ReviewTabPage
             // 
@@ -1069,7 +1069,7 @@ namespace qualaZo
             this.nextCheck.BackColor = System.Drawing.SystemColors.Window;
             this.nextCheck.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
             this.nextCheck.ForeColor = System.Drawing.Color.DarkGreen;
-            this.nextCheck.Image = global::qualaZo.Properties.Resources.ArrowImage;
+            this.nextCheck.Image = global::qualaZo.Properties.Resources.refresh_icon_16;
             this.nextCheck.Location = new System.Drawing.Point(705, 41);
             this.nextCheck.Name = "nextCheck";
             this.nextCheck.Size = new System.Drawing.Size(26, 26);
@@ -1087,7 +1087,7 @@ namespace qualaZo
             this.cursorIndex.TabIndex = 2;
             this.cursorIndex.Text = "Runner";
             this.cursorIndex.UseVisualStyleBackColor = true;
-            this.cursorIndex.CheckedChanged += new System.EventHandler(this.HandlePageChanged);
+            this.cursorIndex.CheckedChanged += new System.EventHandler(this.HandleInputChanged);
             // 
             // lastUpdate
             // 
@@ -1134,7 +1134,7 @@ namespace qualaZo
             this.FinishTabPage.TabIndex = 3;
             this.FinishTabPage.Text = "Security";
             this.FinishTabPage.UseVisualStyleBackColor = true;
-            this.FinishTabPage.Enter += new System.EventHandler(this.HandleSave);
+            this.FinishTabPage.Enter += new System.EventHandler(this.HandleClearClick);
             // 
             // retryLimit
             // 
@@ -1242,7 +1242,7 @@ namespace qualaZo
             this.highlightColor.TabIndex = 110;
             this.highlightColor.Text = "n";
             this.highlightColor.UseVisualStyleBackColor = false;
-            this.highlightColor.Click += new System.EventHandler(this.HandleApplyAndRefresh);
+            this.highlightColor.Click += new System.EventHandler(this.HandleClearClick);
             // 
             // marginSize
             // 
@@ -1450,5 +1450,100 @@ namespace qualaZo
             this.ResumeLayout(false);
 
         }
+
+        private System.Windows.Forms.Label hostName;
+        private System.Windows.Forms.Label sourceHandle;
+        private System.Windows.Forms.Button columnIndex;
+        private System.Windows.Forms.TabControl MainTabs;
+        private System.Windows.Forms.TabPage targetValue;
+        private System.Windows.Forms.SplitContainer fontSize;
+        private System.Windows.Forms.Button markerValue;
+        private System.Windows.Forms.Button stateKey;
+        private System.Windows.Forms.Button dropTarget;
+        private System.Windows.Forms.Button dragOffset;
+        private System.Windows.Forms.Button tabIndexValue;
+        private System.Windows.Forms.ComboBox applyButton;
+        private System.Windows.Forms.Label pressState;
+        private System.Windows.Forms.Label tooltipText;
+        private System.Windows.Forms.Label editBuffer;
+        private System.Windows.Forms.TextBox focusTarget;
+        private System.Windows.Forms.Label undoStack;
+        private System.Windows.Forms.ComboBox scrollOffset;
+        private System.Windows.Forms.Label redoStack;
+        private System.Windows.Forms.ComboBox anchorMode;
+        private System.Windows.Forms.ComboBox dockSide;
+        private System.Windows.Forms.DataGridView dataView;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn pendingCount;
+        private System.Windows.Forms.DataGridViewLinkColumn queueDepth;
+        private System.Windows.Forms.DataGridViewTextBoxColumn lookupTable;
+        private System.Windows.Forms.DataGridViewTextBoxColumn profileName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn sessionToken;
+        private System.Windows.Forms.DataGridViewTextBoxColumn hostAddress;
+        private System.Windows.Forms.DataGridViewTextBoxColumn channelName;
+        private System.Windows.Forms.DataGridViewTextBoxColumn routeCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ruleSet;
+        private System.Windows.Forms.TabPage ScheduleTabPage;
+        private System.Windows.Forms.Panel searchText;
+        private System.Windows.Forms.TextBox durationBox;
+        private System.Windows.Forms.Label timerInterval;
+        private System.Windows.Forms.Label delayValue;
+        private System.Windows.Forms.TextBox DurationTextBox;
+        private System.Windows.Forms.Button layoutMode;
+        private System.Windows.Forms.Label menuCaption;
+        private System.Windows.Forms.Label imageKey;
+        private System.Windows.Forms.DateTimePicker StartTimePicker;
+        private System.Windows.Forms.DateTimePicker StartDatePicker;
+        private System.Windows.Forms.Label iconKey;
+        private System.Windows.Forms.Button cellText;
+        private System.Windows.Forms.Label selectionMode;
+        private System.Windows.Forms.Label SummaryLabel;
+        private System.Windows.Forms.RadioButton TimeTriggerRadio;
+        private System.Windows.Forms.GroupBox buttonLabel;
+        private System.Windows.Forms.ListBox WeeksOfMonthListBox;
+        private System.Windows.Forms.ListBox MonthlyDowDaysListBox;
+        private System.Windows.Forms.RadioButton MonthlyDowRadio;
+        private System.Windows.Forms.RadioButton MonthlyDayRadio;
+        private System.Windows.Forms.ListBox MonthDaysListBox;
+        private System.Windows.Forms.ListBox MonthsListBox;
+        private System.Windows.Forms.Label menuEntry;
+        private System.Windows.Forms.RadioButton MonthlyTriggerRadio;
+        private System.Windows.Forms.GroupBox queueSize;
+        private System.Windows.Forms.Label toolbarState;
+        private System.Windows.Forms.ListBox WeeklyDaysListBox;
+        private System.Windows.Forms.Label gridSource;
+        private System.Windows.Forms.Label gridTarget;
+        private System.Windows.Forms.TextBox WeeklyIntervalTextBox;
+        private System.Windows.Forms.RadioButton WeeklyTriggerRadio;
+        private System.Windows.Forms.GroupBox tabTitle;
+        private System.Windows.Forms.Label dateStamp;
+        private System.Windows.Forms.Label timeStamp;
+        private System.Windows.Forms.TextBox DailyIntervalTextBox;
+        private System.Windows.Forms.RadioButton DailyTriggerRadio;
+        private System.Windows.Forms.TabPage ReviewTabPage;
+        private System.Windows.Forms.SplitContainer commandKey;
+        private System.Windows.Forms.Button nextCheck;
+        private System.Windows.Forms.RadioButton cursorIndex;
+        private System.Windows.Forms.RadioButton lastUpdate;
+        private System.Windows.Forms.Button flagValue;
+        private System.Windows.Forms.TextBox eventKey;
+        private System.Windows.Forms.TabPage FinishTabPage;
+        private System.Windows.Forms.SplitContainer retryLimit;
+        private System.Windows.Forms.Label progressBar;
+        private System.Windows.Forms.Button headerText;
+        private System.Windows.Forms.Button footerText;
+        private System.Windows.Forms.Button isEnabledFlag;
+        private System.Windows.Forms.Button accentColor;
+        private System.Windows.Forms.Button highlightColor;
+        private System.Windows.Forms.Button marginSize;
+        private System.Windows.Forms.ComboBox paddingSize;
+        private System.Windows.Forms.Label shadowOffset;
+        private System.Windows.Forms.DataGridView borderWidth;
+        private System.Windows.Forms.DataGridViewCheckBoxColumn anchorOffset;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ribbonState;
+        private System.Windows.Forms.DataGridViewTextBoxColumn Timeout;
+        private System.Windows.Forms.DataGridViewTextBoxColumn cacheHandle;
+        private System.Windows.Forms.DataGridViewTextBoxColumn bufferHandle;
+        private System.Windows.Forms.SplitContainer zoomLevel;
+        private System.Windows.Forms.OpenFileDialog viewMode;
     }
 }

@@ -49,6 +49,12 @@ namespace qualaZo
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static string LoadString(int id)
+        {
+            return StringTable.Strings.ol99ukmDA(id);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetRunningProcesses()
         {
             // Each returned Process holds its own handle. The list is a snapshot, so any entry may
@@ -464,6 +470,12 @@ namespace qualaZo
         {
             // Add returns the trigger that was added to the collection.
             return ((TriggerCollection)triggers).Add((Trigger)trigger);
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static DialogResult ShowMessage(object text)
+        {
+            return MessageBox.Show((string)text);
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -84,19 +84,20 @@ namespace qualaZo
             return ((String)text).Substring(startIndex);
         }
         /// <summary>
-        /// The numbered settings accessors map as follows: First is Folder, Second is Mode, Third
-        /// is Interval, Fourth is StartTime, Fifth is Owner, Sixth is Status and Seventh is Target.
+        /// The numbered settings accessors map as follows: First is ProgramName, Second is
+        /// ProgramFolder, Third is Schedule, Fourth is NextRunKey, Fifth is LastRun, Sixth is Status
+        /// and Seventh is NextRun.
         /// Keep each getter and setter pair on the same property.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFirstText(object settings, object value)
         {
-            ((ScheduleSettings)settings).Folder = (String)value;
+            ((ScheduleSettings)settings).ProgramName = (String)value;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetSecondText(object settings, object value)
         {
-            ((ScheduleSettings)settings).Mode = (String)value;
+            ((ScheduleSettings)settings).ProgramFolder = (String)value;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetTriggerAt(object triggers, int index)
@@ -106,7 +107,7 @@ namespace qualaZo
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetThirdText(object settings, object value)
         {
-            ((ScheduleSettings)settings).Interval = (String)value;
+            ((ScheduleSettings)settings).Schedule = (String)value;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool AreTypesEqual(Type left, Type right)
@@ -126,7 +127,7 @@ namespace qualaZo
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetThirdText(object settings)
         {
-            return ((ScheduleSettings)settings).Interval;
+            return ((ScheduleSettings)settings).Schedule;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static short GetWeeklyInterval(object trigger)
@@ -180,7 +181,7 @@ namespace qualaZo
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFourthText(object settings, object value)
         {
-            ((ScheduleSettings)settings).StartTime = (String)value;
+            ((ScheduleSettings)settings).NextRunKey = (String)value;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static DateTime GetLastRunTime(object task)
@@ -190,12 +191,12 @@ namespace qualaZo
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetFifthText(object settings, object value)
         {
-            ((ScheduleSettings)settings).Owner = (String)value;
+            ((ScheduleSettings)settings).LastRun = (String)value;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetFifthText(object settings)
         {
-            return ((ScheduleSettings)settings).Owner;
+            return ((ScheduleSettings)settings).LastRun;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetSixthText(object settings, object value)
@@ -217,17 +218,17 @@ namespace qualaZo
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void SetSeventhText(object settings, object value)
         {
-            ((ScheduleSettings)settings).Target = (String)value;
+            ((ScheduleSettings)settings).NextRun = (String)value;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetSecondText(object settings)
         {
-            return ((ScheduleSettings)settings).Mode;
+            return ((ScheduleSettings)settings).ProgramFolder;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetFirstText(object settings)
         {
-            return ((ScheduleSettings)settings).Folder;
+            return ((ScheduleSettings)settings).ProgramName;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static int IndexOfText(object text, object value)
@@ -239,7 +240,7 @@ namespace qualaZo
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetSeventhText(object settings)
         {
-            return ((ScheduleSettings)settings).Target;
+            return ((ScheduleSettings)settings).NextRun;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object ToLowerText(object text)
@@ -333,7 +334,7 @@ namespace qualaZo
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetFourthText(object settings)
         {
-            return ((ScheduleSettings)settings).StartTime;
+            return ((ScheduleSettings)settings).NextRunKey;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetSixthText(object settings)
@@ -523,6 +524,15 @@ namespace qualaZo
             ((List<ScheduleRecord>)records).Clear();
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool RemoveMatchingLines(object path, object text)
+        {
+            // Writes the file back without the lines equal to text, and says whether any went.
+            string[] lines = File.ReadAllLines((String)path);
+            string[] kept = Array.FindAll(lines, line => line != (String)text);
+            File.WriteAllLines((String)path, kept);
+            return kept.Length < lines.Length;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool TestValuesMatch(object first, object second)
         {
             return RemoveMatchingLines(first, second);
@@ -591,7 +601,7 @@ namespace qualaZo
         {
             // The action runs on the thread pool, not the UI thread. Any control it touches must
             // be reached through Invoke, or Windows Forms throws a cross-thread exception.
-            return ((TaskFactory)factory).StartNew((Action)action);
+            return ((TaskFactory)factory).StartNew((System.Action)action);
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool WaitTaskTimeSpan(object task, TimeSpan timeout)
@@ -616,6 +626,25 @@ namespace qualaZo
             // DateTime.Now is local time, which is the same basis as the scheduler's run times in
             // this wrapper.
             return DateTime.Now;
+        }
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static bool AppendTextWithRetry(object path, object text)
+        {
+            // Appends text as a line. A file another program holds is tried again after a pause,
+            // maxRetries2 times in all; false when every try failed.
+            for (int i = 0; i < maxRetries2; i++)
+            {
+                try
+                {
+                    File.AppendAllText((String)path, (String)text + Environment.NewLine);
+                    return true;
+                }
+                catch (IOException)
+                {
+                    PauseThread(500);
+                }
+            }
+            return false;
         }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static bool CompareTaskValues(object first, object second)

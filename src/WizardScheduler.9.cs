@@ -19,6 +19,16 @@ namespace qualaZo
             // one TruncateFile sets.
             TruncateFile(target);
         }
+        /// <summary>
+        /// Cuts the file to nothing, creating it when it is missing.
+        /// </summary>
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        internal static void TruncateFile(object target)
+        {
+            object stream = OpenFileStream(target, FileMode.OpenOrCreate, FileAccess.Write, FileShare.ReadWrite);
+            SetStreamLength(stream, 0);
+            CloseStream(stream);
+        }
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static object GetSelectedTab(object target)
         {
@@ -113,7 +123,7 @@ namespace qualaZo
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         internal static void ReleaseForm(object target, bool value)
         {
-            ((Form)target).Dispose(value);
+            ((WizardScheduler)target).Dispose(value);
         }
         /// <summary>
         /// SuspendLayout calls nest and are counted. Layout only runs again once ResumeLayout has

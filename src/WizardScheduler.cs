@@ -8,6 +8,48 @@ namespace qualaZo
 	partial class WizardScheduler : Form
 	{
 		/// <summary>
+		/// The queue of project paths: the ones the program was started with, the ticked rows of
+		/// the task list, or the files chosen on the security page.
+		/// </summary>
+		private List<string> Pages = new List<string>();
+		private List<ScheduleSettings> scheduleEntries;
+		/// <summary>
+		/// The folder all listed tasks share; null until the first list is built.
+		/// </summary>
+		private string separator;
+		/// <summary>
+		/// The leading arguments of a task's command line, also the program a listed file opens in.
+		/// </summary>
+		private string lastOutput;
+		private bool isInitialized;
+		private bool cancelRequested;
+		private static object basePath;
+		/// <summary>
+		/// The output file whose lines the result page shows.
+		/// </summary>
+		private static object noticeText;
+		private static object defaultFilter;
+		private static int maxRetries;
+		private static int maxRetries2;
+		/// <summary>
+		/// Wraps a project path in a task's description and command line.
+		/// </summary>
+		private const string DescriptionMarker = "\"";
+		/// <summary>
+		/// Starts the name of every task the wizard registers.
+		/// </summary>
+		private static string WIZARD_AESCHED_STRING => LoadString(344);
+
+		/// <summary>
+		/// The project paths given are kept as the queue for the Load handler.
+		/// </summary>
+		public WizardScheduler(string[] args)
+		{
+			InitializeComponent();
+			Pages = new List<string>(args);
+		}
+
+		/// <summary>
 		/// Reopens the saved task for the first schedule name and refills the schedule page from
 		/// its first trigger; the form is left unchanged except for the summary when no prefixed
 		/// task's description matches.
@@ -154,6 +196,9 @@ namespace qualaZo
 				MainTabs.Controls.Remove(ReviewTabPage);
 			if (MainTabs.Controls.Contains(FinishTabPage))
 				MainTabs.Controls.Remove(FinishTabPage);
+			// Under Mono, removing the selected page leaves the one that takes its place hidden; clearing
+			// the selection first lets the selection below show its page.
+			MainTabs.SelectedIndex = -1;
 			MainTabs.SelectedTab = ScheduleTabPage;
 		}
 	}

@@ -1,0 +1,90 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Microsoft.Win32.TaskScheduler;
+using qualaZo;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace qualaZo.Tests
+{
+    /// <summary>
+    /// The wizard as Main builds it, over a scheduler folder of its own, with every message box it
+    /// raises answered from a timer and recorded.
+    /// </summary>
+    internal sealed class WizardHarness : IDisposable
+    {
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), "wizard-" + Guid.NewGuid().ToString("N"));
+        public readonly WizardScheduler Form;
+        public readonly List<string> Messages = new List<string>();
+        /// <summary>The button a message box is closed with: "Yes", "No" or "OK".</summary>
+        public string Answer = "Yes";
+        private readonly Timer closer = new Timer { Interval = 100 };
+
+        public WizardHarness(params string[] args)
+        {
+            Directory.CreateDirectory(Folder);
+            Environment.SetEnvironmentVariable("TASKSCHEDULER_DIR", Folder);
+            Form = new WizardScheduler(args);
+            closer.Tick += (sender, e) => CloseMessageBoxes();
+            closer.Start();
+        }
+
+        public WizardHarness Show()
+        {
+            Form.Show();
+            Application.DoEvents();
+            return this;
+        }
+
+        public T Get<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).Single();
+
+        public object Field(string name) => typeof(WizardScheduler).GetField(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic).GetValue(Form);
+
+        public void SetField(string name, object value) => typeof(WizardScheduler).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).SetValue(Form, value);
+
+        public object Call(string name, params object[] args) => typeof(WizardScheduler).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, args);
+
+        public List<string> Pages => (List<string>)Field("Pages");
+
+        public string[] TabNames => Get<TabControl>("MainTabs").TabPages.Cast<TabPage>().Select(page => page.Text).ToArray();
+
+        public void Click(string button)
+        {
+            Get<Button>(button).PerformClick();
+            Application.DoEvents();
+        }
+
+        public List<Task> Tasks()
+        {
+            using (TaskService service = new TaskService())
+                return service.RootFolder.Tasks.ToList();
+        }
+
+        private void CloseMessageBoxes()
+        {
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(open => open != Form).ToList())
+            {
+                Messages.Add(string.Join("|", box.Controls.Cast<Control>().Select(control => control.Text).Where(text => text != "")));
+                Button button = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == Answer)
+                    ?? box.Controls.OfType<Button>().FirstOrDefault();
+                if (button != null)
+                    button.PerformClick();
+                else
+                    box.Close();
+            }
+        }
+
+        public void Dispose()
+        {
+            closer.Dispose();
+            Form.Dispose();
+            Environment.SetEnvironmentVariable("TASKSCHEDULER_DIR", null);
+            Directory.Delete(Folder, true);
+        }
+    }
+}
