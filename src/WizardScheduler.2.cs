@@ -57,7 +57,7 @@ namespace qualaZo
                     TaskCollection taskCollState = taskService.RootFolder.Tasks;
                     foreach (Task TaskAgent in taskCollState)
                     {
-                        string taskpath = TaskAgent.Definition.RegistrationInfo.Source;                    //Collect Flow
+                        string taskpath = TaskAgent.Definition.RegistrationInfo.Description;                    //Collect Flow
                         string taskName = TaskAgent.Name;                                                  //Collect Filename
 
                         if (taskName.Contains(WIZARD_AESCHED_STRING))                                       //Wizard AE Scheduler Identifer
@@ -119,7 +119,7 @@ namespace qualaZo
                     }
 
                     TaskDefinition newtask = taskService.NewTask();   // create the task
-                    newtask.RegistrationInfo.Source = programText;
+                    newtask.RegistrationInfo.Description = programText;
 
 
                     // The task runs with the interactive user's token, so it only starts while

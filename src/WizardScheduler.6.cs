@@ -762,11 +762,11 @@ namespace qualaZo
             this.WeeksOfMonthListBox.FormattingEnabled = true;
             this.WeeksOfMonthListBox.ItemHeight = 15;
             this.WeeksOfMonthListBox.Items.AddRange(new object[] {
-            "Last",
-            "1st",
-            "2nd",
-            "3rd",
-            "4th"});
+            "LastWeek",
+            "FirstWeek",
+            "SecondWeek",
+            "ThirdWeek",
+            "FourthWeek"});
             this.WeeksOfMonthListBox.Location = new System.Drawing.Point(122, 45);
             this.WeeksOfMonthListBox.Name = "WeeksOfMonthListBox";
             this.WeeksOfMonthListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
@@ -778,13 +778,13 @@ namespace qualaZo
             this.MonthlyDowDaysListBox.FormattingEnabled = true;
             this.MonthlyDowDaysListBox.ItemHeight = 15;
             this.MonthlyDowDaysListBox.Items.AddRange(new object[] {
-            "SUN",
-            "MON",
-            "TUE",
-            "WED",
-            "THU",
-            "FRI",
-            "SAT"});
+            "Sunday",
+            "Monday",
+            "Tuesday",
+            "Wednesday",
+            "Thursday",
+            "Friday",
+            "Saturday"});
             this.MonthlyDowDaysListBox.Location = new System.Drawing.Point(122, 130);
             this.MonthlyDowDaysListBox.Name = "MonthlyDowDaysListBox";
             this.MonthlyDowDaysListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
@@ -862,18 +862,18 @@ namespace qualaZo
             this.MonthsListBox.FormattingEnabled = true;
             this.MonthsListBox.ItemHeight = 15;
             this.MonthsListBox.Items.AddRange(new object[] {
-            "Jan",
-            "Feb",
-            "Mar",
-            "Apr",
+            "January",
+            "February",
+            "March",
+            "April",
             "May",
-            "Jun",
-            "Jul",
-            "Aug",
-            "Sep",
-            "Oct",
-            "Nov",
-            "Dec"});
+            "June",
+            "July",
+            "August",
+            "September",
+            "October",
+            "November",
+            "December"});
             this.MonthsListBox.Location = new System.Drawing.Point(11, 45);
             this.MonthsListBox.Name = "MonthsListBox";
             this.MonthsListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;
@@ -929,13 +929,13 @@ namespace qualaZo
             this.WeeklyDaysListBox.FormattingEnabled = true;
             this.WeeklyDaysListBox.ItemHeight = 15;
             this.WeeklyDaysListBox.Items.AddRange(new object[] {
-            "SUN",
-            "MON",
-            "TUE",
-            "WED",
-            "THU",
-            "FRI",
-            "SAT"});
+            "Sunday",
+            "Monday",
+            "Tuesday",
+            "Wednesday",
+            "Thursday",
+            "Friday",
+            "Saturday"});
             this.WeeklyDaysListBox.Location = new System.Drawing.Point(36, 53);
             this.WeeklyDaysListBox.Name = "WeeklyDaysListBox";
             this.WeeklyDaysListBox.SelectionMode = System.Windows.Forms.SelectionMode.MultiExtended;

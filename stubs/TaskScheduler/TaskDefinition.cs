@@ -87,8 +87,6 @@ namespace Microsoft.Win32.TaskScheduler
     public sealed class TaskRegistrationInfo
     {
         public string Description { get; set; }
-
-        public string Source { get; set; }
     }
 
     public enum TaskLogonType

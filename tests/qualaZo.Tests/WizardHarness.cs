@@ -18,21 +18,31 @@ namespace qualaZo.Tests
     /// </summary>
     internal sealed class WizardHarness : IDisposable
     {
-        public readonly string Folder = Path.Combine(Path.GetTempPath(), "wizard-" + Guid.NewGuid().ToString("N"));
+        public readonly string Folder;
+        private readonly bool ownsFolder;
         public readonly WizardScheduler Form;
         public readonly List<string> Messages = new List<string>();
         /// <summary>The button a message box is closed with: "Yes", "No" or "OK".</summary>
         public string Answer = "Yes";
         private readonly Timer closer = new Timer { Interval = 100 };
 
-        public WizardHarness(params string[] args)
+        public WizardHarness(params string[] args) : this(null, args)
         {
+        }
+
+        private WizardHarness(string folder, string[] args)
+        {
+            ownsFolder = folder == null;
+            Folder = folder ?? Path.Combine(Path.GetTempPath(), "wizard-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(Folder);
             Environment.SetEnvironmentVariable("TASKSCHEDULER_DIR", Folder);
             Form = new WizardScheduler(args);
             closer.Tick += (sender, e) => CloseMessageBoxes();
             closer.Start();
         }
+
+        /// <summary>A second start of the program over this one's scheduler folder.</summary>
+        public WizardHarness Restart(params string[] args) => new WizardHarness(Folder, args);
 
         public WizardHarness Show()
         {
@@ -53,6 +63,13 @@ namespace qualaZo.Tests
 
         public string[] TabNames => Get<TabControl>("MainTabs").TabPages.Cast<TabPage>().Select(page => page.Text).ToArray();
 
+        public void Select(string listBox, params string[] items)
+        {
+            ListBox list = Get<ListBox>(listBox);
+            foreach (string item in items)
+                list.SetSelected(list.Items.IndexOf(item), true);
+        }
+
         public void Click(string button)
         {
             Get<Button>(button).PerformClick();
@@ -69,7 +86,9 @@ namespace qualaZo.Tests
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(open => open != Form).ToList())
             {
-                Messages.Add(string.Join("|", box.Controls.Cast<Control>().Select(control => control.Text).Where(text => text != "")));
+                // Mono's message box paints its text, which it keeps in a field.
+                FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                Messages.Add(text?.GetValue(box) + "|" + box.Text);
                 Button button = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == Answer)
                     ?? box.Controls.OfType<Button>().FirstOrDefault();
                 if (button != null)
@@ -83,8 +102,11 @@ namespace qualaZo.Tests
         {
             closer.Dispose();
             Form.Dispose();
-            Environment.SetEnvironmentVariable("TASKSCHEDULER_DIR", null);
-            Directory.Delete(Folder, true);
+            if (ownsFolder)
+            {
+                Environment.SetEnvironmentVariable("TASKSCHEDULER_DIR", null);
+                Directory.Delete(Folder, true);
+            }
         }
     }
 }
