@@ -169,9 +169,9 @@ namespace qualaZo
 						string description = T.Definition.RegistrationInfo.Description;
 						string name = T.Name;
 
-						// Only task names that contain a backslash are considered; all others are
+						// Only tasks whose path contains a backslash are considered; all others are
 						// skipped.
-						if (!name.Contains("\\"))
+						if (!T.Path.Contains("\\"))
 						{
 							continue;
 						}
