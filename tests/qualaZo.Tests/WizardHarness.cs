@@ -24,6 +24,8 @@ namespace qualaZo.Tests
         public readonly List<string> Messages = new List<string>();
         /// <summary>The button a message box is closed with: "Yes", "No" or "OK".</summary>
         public string Answer = "Yes";
+        /// <summary>What is done with a window that is not a message box, such as a file dialog.</summary>
+        public Action<Form> Dialog = dialog => dialog.Close();
         private readonly Timer closer = new Timer { Interval = 100 };
 
         public WizardHarness(params string[] args) : this(null, args)
@@ -63,6 +65,8 @@ namespace qualaZo.Tests
 
         public string[] TabNames => Get<TabControl>("MainTabs").TabPages.Cast<TabPage>().Select(page => page.Text).ToArray();
 
+        public static IEnumerable<Control> All(Control parent) => parent.Controls.Cast<Control>().SelectMany(child => new[] { child }.Concat(All(child)));
+
         public void Select(string listBox, params string[] items)
         {
             ListBox list = Get<ListBox>(listBox);
@@ -88,7 +92,12 @@ namespace qualaZo.Tests
             {
                 // Mono's message box paints its text, which it keeps in a field.
                 FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                Messages.Add(text?.GetValue(box) + "|" + box.Text);
+                if (text == null)
+                {
+                    Dialog(box);
+                    continue;
+                }
+                Messages.Add(text.GetValue(box) + "|" + box.Text);
                 Button button = box.Controls.OfType<Button>().FirstOrDefault(b => b.Text.Replace("&", "") == Answer)
                     ?? box.Controls.OfType<Button>().FirstOrDefault();
                 if (button != null)
