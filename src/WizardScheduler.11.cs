@@ -108,15 +108,15 @@ namespace qualaZo
         /// </summary>
         private void HandleClearClick(object sender, EventArgs e)
         {
-            List<ScheduleRecord> records = new List<ScheduleRecord>();
+            borderWidth.Rows.Clear();
             using (TaskService taskService = new TaskService())
                 foreach (Task task in taskService.RootFolder.Tasks)
                     if (task.Name.StartsWith(WIZARD_AESCHED_STRING))
-                        records.Add(new ScheduleRecord(task.Path, task.Name, task.Definition.Settings.ExecutionTimeLimit.TotalSeconds.ToString(),
-                            task.Definition.RegistrationInfo.Description, task.Enabled.ToString()));
-            borderWidth.Rows.Clear();
-            foreach (ScheduleRecord record in records)
-                borderWidth.Rows.Add(bool.Parse(record.Priority), record.Location, record.Period, record.Label, record.Category);
+                    {
+                        ScheduleRecord record = new ScheduleRecord(task.Path, task.Name, task.Definition.Settings.ExecutionTimeLimit.TotalSeconds.ToString(),
+                            task.Definition.RegistrationInfo.Description, task.Enabled.ToString());
+                        borderWidth.Rows.Add(bool.Parse(record.Priority), record.Location, record.Period, record.Label, record.Category);
+                    }
         }
 
         /// <summary>

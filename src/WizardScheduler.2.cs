@@ -329,8 +329,8 @@ namespace qualaZo
                 MainTabs.TabPages.Add(ReviewTabPage);
             if (!MainTabs.TabPages.Contains(FinishTabPage))
                 MainTabs.TabPages.Add(FinishTabPage);
-            // Under Mono, removing the selected page leaves the one that takes its place hidden; clearing
-            // the selection first lets the selection below show its page.
+            // Under Mono, removing the selected page leaves the page that takes its place hidden;
+            // clearing the selection first lets the selection below show its page.
             MainTabs.SelectedIndex = -1;
             MainTabs.SelectedTab = targetValue;
         }

@@ -31,8 +31,8 @@ namespace qualaZo
                 AddControl(GetChildControls(MainTabs), FinishTabPage);
             }
             // Selection comes last, once targetValue is sure to be among the tabs.
-            // Under Mono, removing the selected page leaves the one that takes its place hidden; clearing
-            // the selection first lets the selection below show its page.
+            // Under Mono, removing the selected page leaves the page that takes its place hidden;
+            // clearing the selection first lets the selection below show its page.
             MainTabs.SelectedIndex = -1;
             SelectTab(MainTabs, targetValue);
         }

@@ -11,7 +11,7 @@ namespace qualaZo
 		/// The queue of project paths: the ones the program was started with, the ticked rows of
 		/// the task list, or the files chosen on the security page.
 		/// </summary>
-		private List<string> Pages = new List<string>();
+		private List<string> Pages;
 		private List<ScheduleSettings> scheduleEntries;
 		/// <summary>
 		/// The folder all listed tasks share; null until the first list is built.
@@ -196,8 +196,8 @@ namespace qualaZo
 				MainTabs.Controls.Remove(ReviewTabPage);
 			if (MainTabs.Controls.Contains(FinishTabPage))
 				MainTabs.Controls.Remove(FinishTabPage);
-			// Under Mono, removing the selected page leaves the one that takes its place hidden; clearing
-			// the selection first lets the selection below show its page.
+			// Under Mono, removing the selected page leaves the page that takes its place hidden;
+			// clearing the selection first lets the selection below show its page.
 			MainTabs.SelectedIndex = -1;
 			MainTabs.SelectedTab = ScheduleTabPage;
 		}

@@ -117,27 +117,69 @@ namespace qualaZo.Tests
             }
         }
 
+        /// <summary>Saves the project with the choices made, then starts the program again on it.</summary>
+        private static WizardHarness SavedAndReopened(Action<WizardHarness> choose)
+        {
+            using (WizardHarness first = new WizardHarness(Project).Show())
+            {
+                choose(first);
+                first.Click("cellText");
+                return first.Restart(Project).Show();
+            }
+        }
+
+        private static string[] Selected(WizardHarness wizard, string listBox) => wizard.Get<ListBox>(listBox).SelectedItems.Cast<string>().ToArray();
+
         [Fact]
         public void ReopeningASavedPathFillsThePageFromItsTask()
         {
-            using (WizardHarness first = new WizardHarness(Project).Show())
+            using (WizardHarness wizard = SavedAndReopened(first =>
+            {
+                first.Get<RadioButton>("DailyTriggerRadio").Checked = true;
+                first.Get<TextBox>("DailyIntervalTextBox").Text = "4";
+                first.Get<TextBox>("DurationTextBox").Text = "45";
+            }))
+            {
+                Assert.True(wizard.Get<RadioButton>("DailyTriggerRadio").Checked);
+                Assert.Equal("4", wizard.Get<TextBox>("DailyIntervalTextBox").Text);
+                Assert.Equal("45", wizard.Get<TextBox>("DurationTextBox").Text);
+            }
+            using (WizardHarness wizard = SavedAndReopened(first =>
+            {
+                first.Get<RadioButton>("WeeklyTriggerRadio").Checked = true;
+                first.Get<TextBox>("WeeklyIntervalTextBox").Text = "2";
+                first.Select("WeeklyDaysListBox", "Wednesday", "Saturday");
+            }))
+            {
+                Assert.True(wizard.Get<RadioButton>("WeeklyTriggerRadio").Checked);
+                Assert.Equal("2", wizard.Get<TextBox>("WeeklyIntervalTextBox").Text);
+                Assert.Equal(new[] { "Wednesday", "Saturday" }, Selected(wizard, "WeeklyDaysListBox"));
+            }
+            using (WizardHarness wizard = SavedAndReopened(first =>
+            {
+                first.Get<RadioButton>("MonthlyTriggerRadio").Checked = true;
+                first.Get<RadioButton>("MonthlyDayRadio").Checked = true;
+                first.Select("MonthsListBox", "June");
+                first.Select("MonthDaysListBox", "3", "28");
+            }))
+            {
+                Assert.True(wizard.Get<RadioButton>("MonthlyDayRadio").Checked);
+                Assert.Equal(new[] { "June" }, Selected(wizard, "MonthsListBox"));
+                Assert.Equal(new[] { "3", "28" }, Selected(wizard, "MonthDaysListBox"));
+            }
+            using (WizardHarness wizard = SavedAndReopened(first =>
             {
                 first.Get<RadioButton>("MonthlyTriggerRadio").Checked = true;
                 first.Select("MonthsListBox", "June");
                 first.Select("WeeksOfMonthListBox", "SecondWeek");
                 first.Select("MonthlyDowDaysListBox", "Tuesday", "Thursday");
-                first.Get<TextBox>("DurationTextBox").Text = "45";
-                first.Click("cellText");
-
-                using (WizardHarness wizard = first.Restart(Project).Show())
-                {
-                    Assert.True(wizard.Get<RadioButton>("MonthlyTriggerRadio").Checked);
-                    Assert.True(wizard.Get<RadioButton>("MonthlyDowRadio").Checked);
-                    Assert.Equal(new[] { "June" }, wizard.Get<ListBox>("MonthsListBox").SelectedItems.Cast<string>());
-                    Assert.Equal(new[] { "SecondWeek" }, wizard.Get<ListBox>("WeeksOfMonthListBox").SelectedItems.Cast<string>());
-                    Assert.Equal(new[] { "Tuesday", "Thursday" }, wizard.Get<ListBox>("MonthlyDowDaysListBox").SelectedItems.Cast<string>());
-                    Assert.Equal("45", wizard.Get<TextBox>("DurationTextBox").Text);
-                }
+            }))
+            {
+                Assert.True(wizard.Get<RadioButton>("MonthlyTriggerRadio").Checked);
+                Assert.True(wizard.Get<RadioButton>("MonthlyDowRadio").Checked);
+                Assert.Equal(new[] { "June" }, Selected(wizard, "MonthsListBox"));
+                Assert.Equal(new[] { "SecondWeek" }, Selected(wizard, "WeeksOfMonthListBox"));
+                Assert.Equal(new[] { "Tuesday", "Thursday" }, Selected(wizard, "MonthlyDowDaysListBox"));
             }
         }
 
