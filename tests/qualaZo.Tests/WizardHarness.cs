@@ -24,7 +24,7 @@ namespace qualaZo.Tests
         public readonly List<string> Messages = new List<string>();
         /// <summary>The button a message box is closed with: "Yes", "No" or "OK".</summary>
         public string Answer = "Yes";
-        /// <summary>What is done with a window that is not a message box, such as a file dialog.</summary>
+        /// <summary>What is done with a window that is neither a message box nor a wizard, such as a file dialog.</summary>
         public Action<Form> Dialog = dialog => dialog.Close();
         private readonly Timer closer = new Timer { Interval = 100 };
 
@@ -88,7 +88,7 @@ namespace qualaZo.Tests
 
         private void CloseMessageBoxes()
         {
-            foreach (Form box in Application.OpenForms.Cast<Form>().Where(open => open != Form).ToList())
+            foreach (Form box in Application.OpenForms.Cast<Form>().Where(open => !(open is WizardScheduler)).ToList())
             {
                 // Mono's message box paints its text, which it keeps in a field.
                 FieldInfo text = box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
