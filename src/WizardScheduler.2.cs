@@ -10,8 +10,8 @@ namespace qualaZo
     {
         /// <summary>
         /// Replaces or creates one scheduler task per entry in Pages. Any validation failure below
-        /// returns at once, so tasks already registered for earlier pages stay, and the wait cursor
-        /// is not reset.
+        /// returns at once, so tasks already registered for earlier pages stay, and resets the wait
+        /// cursor.
         /// </summary>
         private void OnSaveClick(object sender, EventArgs e)
         {
@@ -143,9 +143,10 @@ namespace qualaZo
                     {
                         short dailyDays = 1;
                         // TryParse sets dailyDays to 0 on failure, so the default of 1 never
-                        // survives. Zero or negative input that parses still reaches DaysInterval.
-                        if (!(short.TryParse(DailyIntervalTextBox.Text, out dailyDays)))
+                        // survives. Zero or negative input is refused like text.
+                        if (!(short.TryParse(DailyIntervalTextBox.Text, out dailyDays)) || dailyDays < 1)
                         {
+                            this.Cursor = Cursors.Default;
                             MessageBox.Show("Daily days not number.", "OK");
                             return;
                         }
@@ -160,8 +161,9 @@ namespace qualaZo
                     else if (WeeklyTriggerRadio.Checked)
                     {
                         short dailyWeeks = 1;
-                        if (!(short.TryParse(WeeklyIntervalTextBox.Text, out dailyWeeks)))
+                        if (!(short.TryParse(WeeklyIntervalTextBox.Text, out dailyWeeks)) || dailyWeeks < 1)
                         {
+                            this.Cursor = Cursors.Default;
                             MessageBox.Show("Weekly weeks not number.", "OK");
                             return;
                         }
@@ -176,6 +178,7 @@ namespace qualaZo
                         StringBuilder wb = new StringBuilder();
                         if (WeeklyDaysListBox.SelectedIndices.Count == 0)
                         {
+                            this.Cursor = Cursors.Default;
                             MessageBox.Show("No day chosen!", "OK");
                             return;
                         }
@@ -204,6 +207,7 @@ namespace qualaZo
                             StringBuilder mb = new StringBuilder();
                             if (MonthsListBox.SelectedIndices.Count==0)
                             {
+                                this.Cursor = Cursors.Default;
                                 MessageBox.Show("Month not chosen.", "OK");
                                 return;
                             }
@@ -221,6 +225,7 @@ namespace qualaZo
                             List<Int32> aBooleanList = new List<Int32>();
                             if (MonthDaysListBox.SelectedIndices.Count==0)
                             {
+                                this.Cursor = Cursors.Default;
                                 MessageBox.Show("No day chosen!", "OK");
                                 return;
                             }
@@ -245,6 +250,7 @@ namespace qualaZo
                             StringBuilder mb = new StringBuilder();
                             if (MonthsListBox.SelectedIndices.Count==0)
                             {
+                                this.Cursor = Cursors.Default;
                                 MessageBox.Show("Month not chosen.", "OK");
                                 return;
                             }
@@ -261,6 +267,7 @@ namespace qualaZo
                             StringBuilder wb = new StringBuilder();
                             if (WeeksOfMonthListBox.SelectedIndices.Count==0)
                             {
+                                this.Cursor = Cursors.Default;
                                 MessageBox.Show("Month Weeks not chosen.", "OK");
                                 return;
                             }
@@ -279,6 +286,7 @@ namespace qualaZo
                             StringBuilder twb = new StringBuilder();
                             if (MonthlyDowDaysListBox.SelectedIndices.Count==0)
                             {
+                                this.Cursor = Cursors.Default;
                                 MessageBox.Show("No day chosen!", "OK");
                                 return;
                             }

@@ -55,9 +55,9 @@ namespace qualaZo
                 {
                     foreach (Task task in service.RootFolder.Tasks)
                     {
-                        // Only tasks whose path starts with LoadString(344) are listed; all others
+                        // Only tasks whose name starts with LoadString(344) are listed; all others
                         // are ignored before any parsing.
-                        if (!task.Path.StartsWith(LoadString(344)))
+                        if (!task.Name.StartsWith(LoadString(344)))
                             continue;
 
                         // The task XML is inspected for only the first matching task that yields a
@@ -103,16 +103,16 @@ namespace qualaZo
                             entry.ProgramFolder = "";
                         }
 
-                        // Only the first trigger sets the schedule text; a task with no triggers
-                        // throws here and aborts the whole rebuild into the message box.
-                        Trigger trigger = task.Definition.Triggers[0];
-                        // This default text stays for trigger types not handled below.
+                        // Only the first trigger sets the schedule text.
+                        Trigger trigger = task.Definition.Triggers.Count > 0 ? task.Definition.Triggers[0] : null;
+                        // This default text stays for a task with no triggers and for trigger types
+                        // not handled below.
                         entry.Schedule = LoadString(922);
-                        if (trigger.GetType() == typeof(TimeTrigger))
+                        if (trigger?.GetType() == typeof(TimeTrigger))
                         {
                             entry.Schedule = LoadString(936);
                         }
-                        else if (trigger.GetType() == typeof(DailyTrigger))
+                        else if (trigger?.GetType() == typeof(DailyTrigger))
                         {
                             entry.Schedule = LoadString(954);
                             string interval = ((DailyTrigger)trigger).DaysInterval.ToString();
@@ -121,7 +121,7 @@ namespace qualaZo
                             if (interval != LoadString(968))
                                 entry.Schedule = entry.Schedule + LoadString(974) + interval;
                         }
-                        else if (trigger.GetType() == typeof(WeeklyTrigger))
+                        else if (trigger?.GetType() == typeof(WeeklyTrigger))
                         {
                             StringBuilder weekly = new StringBuilder(LoadString(980));
                             string interval = ((WeeklyTrigger)trigger).WeeksInterval.ToString();
@@ -129,8 +129,8 @@ namespace qualaZo
                                 weekly.Append(LoadString(974) + interval);
                             DaysOfTheWeek days = ((WeeklyTrigger)trigger).DaysOfWeek;
                             // AllDays is itself a combination of every day flag, so when it is set
-                            // each single day is appended as well.
-                            if (days.HasFlag(DaysOfTheWeek.AllDays)) weekly.Append(LoadString(996));
+                            // the single days are cleared and only its text is appended.
+                            if (days.HasFlag(DaysOfTheWeek.AllDays)) { weekly.Append(LoadString(996)); days = 0; }
                             if (days.HasFlag(DaysOfTheWeek.Sunday)) weekly.Append(LoadString(1008));
                             if (days.HasFlag(DaysOfTheWeek.Monday)) weekly.Append(LoadString(1020));
                             if (days.HasFlag(DaysOfTheWeek.Tuesday)) weekly.Append(LoadString(1032));
@@ -140,7 +140,7 @@ namespace qualaZo
                             if (days.HasFlag(DaysOfTheWeek.Saturday)) weekly.Append(LoadString(1080));
                             entry.Schedule = weekly.ToString();
                         }
-                        else if (trigger.GetType() == typeof(MonthlyDOWTrigger))
+                        else if (trigger?.GetType() == typeof(MonthlyDOWTrigger))
                         {
                             StringBuilder monthly = new StringBuilder(LoadString(1092));
                             MonthsOfTheYear months = ((MonthlyDOWTrigger)trigger).MonthsOfYear;
@@ -162,15 +162,15 @@ namespace qualaZo
                                 monthly = new StringBuilder(LoadString(1254));
                             WhichWeek weeks = ((MonthlyDOWTrigger)trigger).WeeksOfMonth;
                             // AllWeeks likewise includes each week flag, so the individual weeks
-                            // are appended too.
-                            if (weeks.HasFlag(WhichWeek.AllWeeks)) monthly.Append(LoadString(1280));
+                            // are cleared as well.
+                            if (weeks.HasFlag(WhichWeek.AllWeeks)) { monthly.Append(LoadString(1280)); weeks = 0; }
                             if (weeks.HasFlag(WhichWeek.FirstWeek)) monthly.Append(LoadString(1302));
                             if (weeks.HasFlag(WhichWeek.SecondWeek)) monthly.Append(LoadString(1322));
                             if (weeks.HasFlag(WhichWeek.ThirdWeek)) monthly.Append(LoadString(1342));
                             if (weeks.HasFlag(WhichWeek.FourthWeek)) monthly.Append(LoadString(1362));
                             if (weeks.HasFlag(WhichWeek.LastWeek)) monthly.Append(LoadString(1382));
                             DaysOfTheWeek days = ((MonthlyDOWTrigger)trigger).DaysOfWeek;
-                            if (days.HasFlag(DaysOfTheWeek.AllDays)) monthly.Append(LoadString(1404));
+                            if (days.HasFlag(DaysOfTheWeek.AllDays)) { monthly.Append(LoadString(1404)); days = 0; }
                             if (days.HasFlag(DaysOfTheWeek.Sunday)) monthly.Append(LoadString(1008));
                             if (days.HasFlag(DaysOfTheWeek.Monday)) monthly.Append(LoadString(1020));
                             if (days.HasFlag(DaysOfTheWeek.Tuesday)) monthly.Append(LoadString(1032));
@@ -180,7 +180,7 @@ namespace qualaZo
                             if (days.HasFlag(DaysOfTheWeek.Saturday)) monthly.Append(LoadString(1080));
                             entry.Schedule = monthly.ToString();
                         }
-                        else if (trigger.GetType() == typeof(MonthlyTrigger))
+                        else if (trigger?.GetType() == typeof(MonthlyTrigger))
                         {
                             StringBuilder monthly = new StringBuilder(LoadString(1092));
                             MonthsOfTheYear months = ((MonthlyTrigger)trigger).MonthsOfYear;

@@ -128,8 +128,10 @@ namespace qualaZo
 
 			if (e.ColumnIndex == 1)
 			{
-				// Any click in this column drops the whole queue before anything else happens.
-				Pages = new List<string>();
+				if (e.RowIndex < 0)
+				{
+					return;
+				}
 
 				string tn = string.Empty;
 				object fileName = dataView.Rows[e.RowIndex].Cells[2].Value;
@@ -189,6 +191,8 @@ namespace qualaZo
 					}
 				}
 
+				// Rebuilding the grid loses every tick, so the queue is dropped with it.
+				Pages = new List<string>();
 				PopulateTaskGrid();
 				return;
 			}
@@ -232,8 +236,9 @@ namespace qualaZo
 					info.FileName = lastOutput;
 					Process.Start(info);
 				}
-				catch
+				catch (Exception ex)
 				{
+					ShowMessage(ex.Message);
 				}
 			}
 		}

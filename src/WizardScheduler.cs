@@ -96,7 +96,8 @@ namespace qualaZo
 				if (!string.IsNullOrEmpty(matchingTaskName))
 				{
 					var matchingTask = taskService.GetTask(matchingTaskName);
-					Microsoft.Win32.TaskScheduler.Trigger trigger = matchingTask.Definition.Triggers[0];
+					Microsoft.Win32.TaskScheduler.Trigger trigger = matchingTask.Definition.Triggers.Count > 0
+						? matchingTask.Definition.Triggers[0] : null;
 					// Update D/T
 					var nextRun = matchingTask.NextRunTime;
 					// NextRunTime can fall outside the picker's range, and assigning such a value
@@ -106,23 +107,23 @@ namespace qualaZo
 					StartDatePicker.Value = nextRun;
 					StartTimePicker.Value = nextRun;
 					var timeLimit = matchingTask.Definition.Settings.ExecutionTimeLimit;
-					// TimeSpan.Minutes is only the minutes component, so a limit of 1 h 30 min
-					// gives 30 - 1 = 29; a limit of 1 minute gives 0, which becomes 60.
-					int duration = timeLimit.Minutes - 1;
-					if (duration == 0)
+					// The limit is one minute longer than the run limit saved; a limit of 1 minute
+					// or none gives 0 or less, which becomes 60.
+					int duration = (int)timeLimit.TotalMinutes - 1;
+					if (duration <= 0)
 						duration = 60;
 					DurationTextBox.Text = duration.ToString();
-					// Exact type checks are used, so a subclass of these triggers, or any other
-					// trigger type, fills no repeat fields.
-					if (trigger.GetType() == typeof(Microsoft.Win32.TaskScheduler.TimeTrigger))
+					// Exact type checks are used, so a subclass of these triggers, any other
+					// trigger type, or no trigger at all fills no repeat fields.
+					if (trigger?.GetType() == typeof(Microsoft.Win32.TaskScheduler.TimeTrigger))
 						TimeTriggerRadio.Checked = true;
-					else if (trigger.GetType() == typeof(Microsoft.Win32.TaskScheduler.DailyTrigger))
+					else if (trigger?.GetType() == typeof(Microsoft.Win32.TaskScheduler.DailyTrigger))
 					{
 						DailyTriggerRadio.Checked = true;
 						DailyIntervalTextBox.Text = ((Microsoft.Win32.TaskScheduler.DailyTrigger)trigger)
 							.DaysInterval.ToString();
 					}
-					else if (trigger.GetType() == typeof(Microsoft.Win32.TaskScheduler.WeeklyTrigger))
+					else if (trigger?.GetType() == typeof(Microsoft.Win32.TaskScheduler.WeeklyTrigger))
 					{
 						WeeklyTriggerRadio.Checked = true;
 						WeeklyIntervalTextBox.Text = ((Microsoft.Win32.TaskScheduler.WeeklyTrigger)trigger)
@@ -137,7 +138,7 @@ namespace qualaZo
 									WeeklyDaysListBox.Items[i].ToString())))
 								WeeklyDaysListBox.SelectedIndices.Add(i);
 					}
-					else if (trigger.GetType() == typeof(Microsoft.Win32.TaskScheduler.MonthlyDOWTrigger))
+					else if (trigger?.GetType() == typeof(Microsoft.Win32.TaskScheduler.MonthlyDOWTrigger))
 					{
 						MonthlyTriggerRadio.Checked = true;
 						MonthlyDowRadio.Checked = true;
@@ -163,7 +164,7 @@ namespace qualaZo
 									MonthlyDowDaysListBox.Items[i].ToString())))
 								MonthlyDowDaysListBox.SelectedIndices.Add(i);
 					}
-					else if (trigger.GetType() == typeof(Microsoft.Win32.TaskScheduler.MonthlyTrigger))
+					else if (trigger?.GetType() == typeof(Microsoft.Win32.TaskScheduler.MonthlyTrigger))
 					{
 						MonthlyTriggerRadio.Checked = true;
 						Microsoft.Win32.TaskScheduler.MonthsOfTheYear months =

@@ -38,6 +38,7 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = Scheduled(Project))
             {
+                wizard.RegisterBareTask(@"C:\projects\bare.aep");
                 ComboBox[] filters = { wizard.Get<ComboBox>("scrollOffset"), wizard.Get<ComboBox>("anchorMode"), wizard.Get<ComboBox>("dockSide") };
                 Assert.All(filters, filter => Assert.Equal(new[] { "[2230]" }, filter.Items.Cast<string>()));
 
@@ -90,6 +91,7 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = Scheduled(Project, @"C:\projects\b.aep"))
             {
+                ClickCell(wizard, 1, -1);
                 AddRow(wizard, @"C:\projects", "a.aep");
                 wizard.Answer = "No";
                 ClickCell(wizard, 1, 0);

@@ -137,12 +137,12 @@ namespace qualaZo.Tests
             {
                 first.Get<RadioButton>("DailyTriggerRadio").Checked = true;
                 first.Get<TextBox>("DailyIntervalTextBox").Text = "4";
-                first.Get<TextBox>("DurationTextBox").Text = "45";
+                first.Get<TextBox>("DurationTextBox").Text = "89";
             }))
             {
                 Assert.True(wizard.Get<RadioButton>("DailyTriggerRadio").Checked);
                 Assert.Equal("4", wizard.Get<TextBox>("DailyIntervalTextBox").Text);
-                Assert.Equal("45", wizard.Get<TextBox>("DurationTextBox").Text);
+                Assert.Equal("89", wizard.Get<TextBox>("DurationTextBox").Text);
             }
             using (WizardHarness wizard = SavedAndReopened(first =>
             {
@@ -180,6 +180,12 @@ namespace qualaZo.Tests
                 Assert.Equal(new[] { "June" }, Selected(wizard, "MonthsListBox"));
                 Assert.Equal(new[] { "SecondWeek" }, Selected(wizard, "WeeksOfMonthListBox"));
                 Assert.Equal(new[] { "Tuesday", "Thursday" }, Selected(wizard, "MonthlyDowDaysListBox"));
+            }
+            using (WizardHarness wizard = new WizardHarness(Project))
+            {
+                wizard.RegisterBareTask(Project);
+                wizard.Show();
+                Assert.Equal(new[] { "Schedule" }, wizard.TabNames);
             }
         }
 

@@ -86,6 +86,17 @@ namespace qualaZo.Tests
                 return service.RootFolder.Tasks.ToList();
         }
 
+        /// <summary>Registers a wizard task for the project that has neither trigger nor action.</summary>
+        public void RegisterBareTask(string project)
+        {
+            using (TaskService service = new TaskService())
+            {
+                TaskDefinition bare = service.NewTask();
+                bare.RegistrationInfo.Description = "\"" + project + "\"";
+                service.RootFolder.RegisterTaskDefinition("[344]9", bare);
+            }
+        }
+
         private void CloseMessageBoxes()
         {
             foreach (Form box in Application.OpenForms.Cast<Form>().Where(open => !(open is WizardScheduler)).ToList())
