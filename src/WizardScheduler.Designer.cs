@@ -35,24 +35,24 @@ namespace qualaZo
             this.sourceHandle = new System.Windows.Forms.Label();
             this.columnIndex = new System.Windows.Forms.Button();
             this.MainTabs = new System.Windows.Forms.TabControl();
-            this.targetValue = new System.Windows.Forms.TabPage();
+            this.CommonTabPage = new System.Windows.Forms.TabPage();
             this.fontSize = new System.Windows.Forms.SplitContainer();
             this.markerValue = new System.Windows.Forms.Button();
             this.stateKey = new System.Windows.Forms.Button();
             this.dropTarget = new System.Windows.Forms.Button();
-            this.dragOffset = new System.Windows.Forms.Button();
-            this.tabIndexValue = new System.Windows.Forms.Button();
-            this.applyButton = new System.Windows.Forms.ComboBox();
+            this.RemoveAllButton = new System.Windows.Forms.Button();
+            this.OpenScheduleButton = new System.Windows.Forms.Button();
+            this.PresetComboBox = new System.Windows.Forms.ComboBox();
             this.pressState = new System.Windows.Forms.Label();
             this.tooltipText = new System.Windows.Forms.Label();
             this.editBuffer = new System.Windows.Forms.Label();
-            this.focusTarget = new System.Windows.Forms.TextBox();
+            this.SearchTextBox = new System.Windows.Forms.TextBox();
             this.undoStack = new System.Windows.Forms.Label();
-            this.scrollOffset = new System.Windows.Forms.ComboBox();
+            this.FolderFilterComboBox = new System.Windows.Forms.ComboBox();
             this.redoStack = new System.Windows.Forms.Label();
-            this.anchorMode = new System.Windows.Forms.ComboBox();
-            this.dockSide = new System.Windows.Forms.ComboBox();
-            this.dataView = new System.Windows.Forms.DataGridView();
+            this.ScheduleFilterComboBox = new System.Windows.Forms.ComboBox();
+            this.StatusFilterComboBox = new System.Windows.Forms.ComboBox();
+            this.TaskGrid = new System.Windows.Forms.DataGridView();
             this.pendingCount = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.queueDepth = new System.Windows.Forms.DataGridViewLinkColumn();
             this.lookupTable = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -64,21 +64,21 @@ namespace qualaZo
             this.ruleSet = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ScheduleTabPage = new System.Windows.Forms.TabPage();
             this.searchText = new System.Windows.Forms.Panel();
-            this.durationBox = new System.Windows.Forms.TextBox();
+            this.GapTextBox = new System.Windows.Forms.TextBox();
             this.timerInterval = new System.Windows.Forms.Label();
             this.delayValue = new System.Windows.Forms.Label();
             this.DurationTextBox = new System.Windows.Forms.TextBox();
-            this.layoutMode = new System.Windows.Forms.Button();
+            this.BackButton = new System.Windows.Forms.Button();
             this.menuCaption = new System.Windows.Forms.Label();
             this.imageKey = new System.Windows.Forms.Label();
             this.StartTimePicker = new System.Windows.Forms.DateTimePicker();
             this.StartDatePicker = new System.Windows.Forms.DateTimePicker();
             this.iconKey = new System.Windows.Forms.Label();
-            this.cellText = new System.Windows.Forms.Button();
+            this.SaveButton = new System.Windows.Forms.Button();
             this.selectionMode = new System.Windows.Forms.Label();
             this.SummaryLabel = new System.Windows.Forms.Label();
             this.TimeTriggerRadio = new System.Windows.Forms.RadioButton();
-            this.buttonLabel = new System.Windows.Forms.GroupBox();
+            this.MonthlyGroupBox = new System.Windows.Forms.GroupBox();
             this.WeeksOfMonthListBox = new System.Windows.Forms.ListBox();
             this.MonthlyDowDaysListBox = new System.Windows.Forms.ListBox();
             this.MonthlyDowRadio = new System.Windows.Forms.RadioButton();
@@ -87,14 +87,14 @@ namespace qualaZo
             this.MonthsListBox = new System.Windows.Forms.ListBox();
             this.menuEntry = new System.Windows.Forms.Label();
             this.MonthlyTriggerRadio = new System.Windows.Forms.RadioButton();
-            this.queueSize = new System.Windows.Forms.GroupBox();
+            this.WeeklyGroupBox = new System.Windows.Forms.GroupBox();
             this.toolbarState = new System.Windows.Forms.Label();
             this.WeeklyDaysListBox = new System.Windows.Forms.ListBox();
             this.gridSource = new System.Windows.Forms.Label();
             this.gridTarget = new System.Windows.Forms.Label();
             this.WeeklyIntervalTextBox = new System.Windows.Forms.TextBox();
             this.WeeklyTriggerRadio = new System.Windows.Forms.RadioButton();
-            this.tabTitle = new System.Windows.Forms.GroupBox();
+            this.DailyGroupBox = new System.Windows.Forms.GroupBox();
             this.dateStamp = new System.Windows.Forms.Label();
             this.timeStamp = new System.Windows.Forms.Label();
             this.DailyIntervalTextBox = new System.Windows.Forms.TextBox();
@@ -104,8 +104,8 @@ namespace qualaZo
             this.nextCheck = new System.Windows.Forms.Button();
             this.cursorIndex = new System.Windows.Forms.RadioButton();
             this.lastUpdate = new System.Windows.Forms.RadioButton();
-            this.flagValue = new System.Windows.Forms.Button();
-            this.eventKey = new System.Windows.Forms.TextBox();
+            this.EmptyOutputButton = new System.Windows.Forms.Button();
+            this.OutputTextBox = new System.Windows.Forms.TextBox();
             this.FinishTabPage = new System.Windows.Forms.TabPage();
             this.retryLimit = new System.Windows.Forms.SplitContainer();
             this.progressBar = new System.Windows.Forms.Label();
@@ -117,26 +117,26 @@ namespace qualaZo
             this.marginSize = new System.Windows.Forms.Button();
             this.paddingSize = new System.Windows.Forms.ComboBox();
             this.shadowOffset = new System.Windows.Forms.Label();
-            this.borderWidth = new System.Windows.Forms.DataGridView();
+            this.RecordGrid = new System.Windows.Forms.DataGridView();
             this.anchorOffset = new System.Windows.Forms.DataGridViewCheckBoxColumn();
             this.ribbonState = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Timeout = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.cacheHandle = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.bufferHandle = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.zoomLevel = new System.Windows.Forms.SplitContainer();
-            this.viewMode = new System.Windows.Forms.OpenFileDialog();
+            this.ProjectFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.MainTabs.SuspendLayout();
-            this.targetValue.SuspendLayout();
+            this.CommonTabPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.fontSize)).BeginInit();
             this.fontSize.Panel1.SuspendLayout();
             this.fontSize.Panel2.SuspendLayout();
             this.fontSize.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataView)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TaskGrid)).BeginInit();
             this.ScheduleTabPage.SuspendLayout();
             this.searchText.SuspendLayout();
-            this.buttonLabel.SuspendLayout();
-            this.queueSize.SuspendLayout();
-            this.tabTitle.SuspendLayout();
+            this.MonthlyGroupBox.SuspendLayout();
+            this.WeeklyGroupBox.SuspendLayout();
+            this.DailyGroupBox.SuspendLayout();
             this.ReviewTabPage.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.commandKey)).BeginInit();
             this.commandKey.Panel1.SuspendLayout();
@@ -147,7 +147,7 @@ namespace qualaZo
             this.retryLimit.Panel1.SuspendLayout();
             this.retryLimit.Panel2.SuspendLayout();
             this.retryLimit.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.borderWidth)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RecordGrid)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.zoomLevel)).BeginInit();
             this.zoomLevel.Panel1.SuspendLayout();
             this.zoomLevel.Panel2.SuspendLayout();
@@ -194,11 +194,11 @@ namespace qualaZo
             this.columnIndex.TabIndex = 102;
             this.columnIndex.Text = "OK";
             this.columnIndex.UseVisualStyleBackColor = false;
-            this.columnIndex.Click += new System.EventHandler(this.OnLoadCompleted);
+            this.columnIndex.Click += new System.EventHandler(this.OnOkClick);
             // 
             // MainTabs
             // 
-            this.MainTabs.Controls.Add(this.targetValue);
+            this.MainTabs.Controls.Add(this.CommonTabPage);
             this.MainTabs.Controls.Add(this.ScheduleTabPage);
             this.MainTabs.Controls.Add(this.ReviewTabPage);
             this.MainTabs.Controls.Add(this.FinishTabPage);
@@ -209,20 +209,20 @@ namespace qualaZo
             this.MainTabs.SelectedIndex = 0;
             this.MainTabs.Size = new System.Drawing.Size(984, 593);
             this.MainTabs.TabIndex = 108;
-            this.MainTabs.SelectedIndexChanged += new System.EventHandler(this.InitializeEntries);
+            this.MainTabs.SelectedIndexChanged += new System.EventHandler(this.OnTabChanged);
             // 
-            // targetValue
+            // CommonTabPage
             // 
-            this.targetValue.Controls.Add(this.fontSize);
-            this.targetValue.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.targetValue.Location = new System.Drawing.Point(4, 25);
-            this.targetValue.Name = "targetValue";
-            this.targetValue.Padding = new System.Windows.Forms.Padding(3);
-            this.targetValue.Size = new System.Drawing.Size(976, 564);
-            this.targetValue.TabIndex = 1;
-            this.targetValue.Text = "Common";
-            this.targetValue.UseVisualStyleBackColor = true;
-            this.targetValue.Enter += new System.EventHandler(this.HandleNoOp);
+            this.CommonTabPage.Controls.Add(this.fontSize);
+            this.CommonTabPage.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.CommonTabPage.Location = new System.Drawing.Point(4, 25);
+            this.CommonTabPage.Name = "CommonTabPage";
+            this.CommonTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.CommonTabPage.Size = new System.Drawing.Size(976, 564);
+            this.CommonTabPage.TabIndex = 1;
+            this.CommonTabPage.Text = "Common";
+            this.CommonTabPage.UseVisualStyleBackColor = true;
+            this.CommonTabPage.Enter += new System.EventHandler(this.HandleNoOp);
             // 
             // fontSize
             // 
@@ -238,22 +238,22 @@ namespace qualaZo
             this.fontSize.Panel1.Controls.Add(this.markerValue);
             this.fontSize.Panel1.Controls.Add(this.stateKey);
             this.fontSize.Panel1.Controls.Add(this.dropTarget);
-            this.fontSize.Panel1.Controls.Add(this.dragOffset);
-            this.fontSize.Panel1.Controls.Add(this.tabIndexValue);
-            this.fontSize.Panel1.Controls.Add(this.applyButton);
+            this.fontSize.Panel1.Controls.Add(this.RemoveAllButton);
+            this.fontSize.Panel1.Controls.Add(this.OpenScheduleButton);
+            this.fontSize.Panel1.Controls.Add(this.PresetComboBox);
             this.fontSize.Panel1.Controls.Add(this.pressState);
             this.fontSize.Panel1.Controls.Add(this.tooltipText);
             this.fontSize.Panel1.Controls.Add(this.editBuffer);
-            this.fontSize.Panel1.Controls.Add(this.focusTarget);
+            this.fontSize.Panel1.Controls.Add(this.SearchTextBox);
             this.fontSize.Panel1.Controls.Add(this.undoStack);
-            this.fontSize.Panel1.Controls.Add(this.scrollOffset);
+            this.fontSize.Panel1.Controls.Add(this.FolderFilterComboBox);
             this.fontSize.Panel1.Controls.Add(this.redoStack);
-            this.fontSize.Panel1.Controls.Add(this.anchorMode);
-            this.fontSize.Panel1.Controls.Add(this.dockSide);
+            this.fontSize.Panel1.Controls.Add(this.ScheduleFilterComboBox);
+            this.fontSize.Panel1.Controls.Add(this.StatusFilterComboBox);
             // 
             // fontSize.Panel2
             // 
-            this.fontSize.Panel2.Controls.Add(this.dataView);
+            this.fontSize.Panel2.Controls.Add(this.TaskGrid);
             this.fontSize.Size = new System.Drawing.Size(970, 558);
             this.fontSize.SplitterDistance = 85;
             this.fontSize.TabIndex = 9;
@@ -270,7 +270,7 @@ namespace qualaZo
             this.markerValue.TabIndex = 106;
             this.markerValue.Text = "n";
             this.markerValue.UseVisualStyleBackColor = false;
-            this.markerValue.Click += new System.EventHandler(this.OnMarkerValueClick);
+            this.markerValue.Click += new System.EventHandler(this.OnEnableToggleClick);
             // 
             // stateKey
             // 
@@ -284,7 +284,7 @@ namespace qualaZo
             this.stateKey.TabIndex = 105;
             this.stateKey.Text = "0";
             this.stateKey.UseVisualStyleBackColor = false;
-            this.stateKey.Click += new System.EventHandler(this.OnStateKeyClick);
+            this.stateKey.Click += new System.EventHandler(this.OnRunNowClick);
             // 
             // dropTarget
             // 
@@ -300,49 +300,49 @@ namespace qualaZo
             this.dropTarget.UseVisualStyleBackColor = false;
             this.dropTarget.Click += new System.EventHandler(this.HandleRefreshClick);
             // 
-            // dragOffset
+            // RemoveAllButton
             // 
-            this.dragOffset.AutoSize = true;
-            this.dragOffset.BackColor = System.Drawing.SystemColors.Window;
-            this.dragOffset.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.dragOffset.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.dragOffset.Location = new System.Drawing.Point(713, 7);
-            this.dragOffset.Name = "dragOffset";
-            this.dragOffset.Size = new System.Drawing.Size(171, 26);
-            this.dragOffset.TabIndex = 103;
-            this.dragOffset.Text = "Remove All Actions";
-            this.dragOffset.UseVisualStyleBackColor = false;
-            this.dragOffset.Click += new System.EventHandler(this.OnDragOffsetClick);
+            this.RemoveAllButton.AutoSize = true;
+            this.RemoveAllButton.BackColor = System.Drawing.SystemColors.Window;
+            this.RemoveAllButton.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.RemoveAllButton.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.RemoveAllButton.Location = new System.Drawing.Point(713, 7);
+            this.RemoveAllButton.Name = "RemoveAllButton";
+            this.RemoveAllButton.Size = new System.Drawing.Size(171, 26);
+            this.RemoveAllButton.TabIndex = 103;
+            this.RemoveAllButton.Text = "Remove All Actions";
+            this.RemoveAllButton.UseVisualStyleBackColor = false;
+            this.RemoveAllButton.Click += new System.EventHandler(this.OnRemoveAllClick);
             // 
-            // tabIndexValue
+            // OpenScheduleButton
             // 
-            this.tabIndexValue.AutoSize = true;
-            this.tabIndexValue.BackColor = System.Drawing.SystemColors.Window;
-            this.tabIndexValue.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.tabIndexValue.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.tabIndexValue.Location = new System.Drawing.Point(303, 7);
-            this.tabIndexValue.Name = "tabIndexValue";
-            this.tabIndexValue.Size = new System.Drawing.Size(36, 26);
-            this.tabIndexValue.TabIndex = 102;
-            this.tabIndexValue.Text = "...";
-            this.tabIndexValue.UseVisualStyleBackColor = false;
-            this.tabIndexValue.Click += new System.EventHandler(this.OnTabIndexValueClick);
+            this.OpenScheduleButton.AutoSize = true;
+            this.OpenScheduleButton.BackColor = System.Drawing.SystemColors.Window;
+            this.OpenScheduleButton.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.OpenScheduleButton.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.OpenScheduleButton.Location = new System.Drawing.Point(303, 7);
+            this.OpenScheduleButton.Name = "OpenScheduleButton";
+            this.OpenScheduleButton.Size = new System.Drawing.Size(36, 26);
+            this.OpenScheduleButton.TabIndex = 102;
+            this.OpenScheduleButton.Text = "...";
+            this.OpenScheduleButton.UseVisualStyleBackColor = false;
+            this.OpenScheduleButton.Click += new System.EventHandler(this.OnOpenScheduleClick);
             // 
-            // applyButton
+            // PresetComboBox
             // 
-            this.applyButton.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.applyButton.FormattingEnabled = true;
-            this.applyButton.Items.AddRange(new object[] {
+            this.PresetComboBox.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.PresetComboBox.FormattingEnabled = true;
+            this.PresetComboBox.Items.AddRange(new object[] {
             "Only Run Task Once",
             "Run Everytime Computer Boots Up",
             "Run Once, Then Repeat Every Hour",
             "Run Twice Daily",
             "Run Every Hour"});
-            this.applyButton.Location = new System.Drawing.Point(155, 7);
-            this.applyButton.Name = "applyButton";
-            this.applyButton.Size = new System.Drawing.Size(142, 24);
-            this.applyButton.TabIndex = 10;
-            this.applyButton.SelectedIndexChanged += new System.EventHandler(this.OnTabIndexValueClick);
+            this.PresetComboBox.Location = new System.Drawing.Point(155, 7);
+            this.PresetComboBox.Name = "PresetComboBox";
+            this.PresetComboBox.Size = new System.Drawing.Size(142, 24);
+            this.PresetComboBox.TabIndex = 10;
+            this.PresetComboBox.SelectedIndexChanged += new System.EventHandler(this.OnOpenScheduleClick);
             // 
             // pressState
             // 
@@ -374,13 +374,13 @@ namespace qualaZo
             this.editBuffer.TabIndex = 8;
             this.editBuffer.Text = "Previ:";
             // 
-            // focusTarget
+            // SearchTextBox
             // 
-            this.focusTarget.Location = new System.Drawing.Point(41, 56);
-            this.focusTarget.Name = "focusTarget";
-            this.focusTarget.Size = new System.Drawing.Size(181, 22);
-            this.focusTarget.TabIndex = 1;
-            this.focusTarget.TextChanged += new System.EventHandler(this.ResetSelection);
+            this.SearchTextBox.Location = new System.Drawing.Point(41, 56);
+            this.SearchTextBox.Name = "SearchTextBox";
+            this.SearchTextBox.Size = new System.Drawing.Size(181, 22);
+            this.SearchTextBox.TabIndex = 1;
+            this.SearchTextBox.TextChanged += new System.EventHandler(this.ResetSelection);
             // 
             // undoStack
             // 
@@ -391,15 +391,15 @@ namespace qualaZo
             this.undoStack.TabIndex = 7;
             this.undoStack.Text = "Next:";
             // 
-            // scrollOffset
+            // FolderFilterComboBox
             // 
-            this.scrollOffset.FormattingEnabled = true;
-            this.scrollOffset.Location = new System.Drawing.Point(228, 56);
-            this.scrollOffset.Name = "scrollOffset";
-            this.scrollOffset.Size = new System.Drawing.Size(283, 24);
-            this.scrollOffset.TabIndex = 3;
-            this.scrollOffset.Text = "";
-            this.scrollOffset.SelectedIndexChanged += new System.EventHandler(this.HandleLoad2);
+            this.FolderFilterComboBox.FormattingEnabled = true;
+            this.FolderFilterComboBox.Location = new System.Drawing.Point(228, 56);
+            this.FolderFilterComboBox.Name = "FolderFilterComboBox";
+            this.FolderFilterComboBox.Size = new System.Drawing.Size(283, 24);
+            this.FolderFilterComboBox.TabIndex = 3;
+            this.FolderFilterComboBox.Text = "";
+            this.FolderFilterComboBox.SelectedIndexChanged += new System.EventHandler(this.OnFolderFilterChanged);
             // 
             // redoStack
             // 
@@ -410,33 +410,33 @@ namespace qualaZo
             this.redoStack.TabIndex = 6;
             this.redoStack.Text = "Start:";
             // 
-            // anchorMode
+            // ScheduleFilterComboBox
             // 
-            this.anchorMode.FormattingEnabled = true;
-            this.anchorMode.Location = new System.Drawing.Point(517, 56);
-            this.anchorMode.Name = "anchorMode";
-            this.anchorMode.Size = new System.Drawing.Size(112, 24);
-            this.anchorMode.TabIndex = 4;
-            this.anchorMode.Text = "";
-            this.anchorMode.SelectedIndexChanged += new System.EventHandler(this.HandleRefreshClick);
+            this.ScheduleFilterComboBox.FormattingEnabled = true;
+            this.ScheduleFilterComboBox.Location = new System.Drawing.Point(517, 56);
+            this.ScheduleFilterComboBox.Name = "ScheduleFilterComboBox";
+            this.ScheduleFilterComboBox.Size = new System.Drawing.Size(112, 24);
+            this.ScheduleFilterComboBox.TabIndex = 4;
+            this.ScheduleFilterComboBox.Text = "";
+            this.ScheduleFilterComboBox.SelectedIndexChanged += new System.EventHandler(this.HandleRefreshClick);
             // 
-            // dockSide
+            // StatusFilterComboBox
             // 
-            this.dockSide.FormattingEnabled = true;
-            this.dockSide.Location = new System.Drawing.Point(635, 56);
-            this.dockSide.Margin = new System.Windows.Forms.Padding(3, 3, 3, 5);
-            this.dockSide.Name = "dockSide";
-            this.dockSide.Size = new System.Drawing.Size(128, 24);
-            this.dockSide.TabIndex = 5;
-            this.dockSide.Text = "";
-            this.dockSide.SelectedIndexChanged += new System.EventHandler(this.HandleStateChanged);
+            this.StatusFilterComboBox.FormattingEnabled = true;
+            this.StatusFilterComboBox.Location = new System.Drawing.Point(635, 56);
+            this.StatusFilterComboBox.Margin = new System.Windows.Forms.Padding(3, 3, 3, 5);
+            this.StatusFilterComboBox.Name = "StatusFilterComboBox";
+            this.StatusFilterComboBox.Size = new System.Drawing.Size(128, 24);
+            this.StatusFilterComboBox.TabIndex = 5;
+            this.StatusFilterComboBox.Text = "";
+            this.StatusFilterComboBox.SelectedIndexChanged += new System.EventHandler(this.OnStatusFilterChanged);
             // 
-            // dataView
+            // TaskGrid
             // 
-            this.dataView.AllowUserToAddRows = false;
-            this.dataView.AllowUserToDeleteRows = false;
-            this.dataView.AllowUserToResizeRows = false;
-            this.dataView.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.TaskGrid.AllowUserToAddRows = false;
+            this.TaskGrid.AllowUserToDeleteRows = false;
+            this.TaskGrid.AllowUserToResizeRows = false;
+            this.TaskGrid.BackgroundColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle4.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle4.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
@@ -444,9 +444,9 @@ namespace qualaZo
             dataGridViewCellStyle4.SelectionBackColor = System.Drawing.SystemColors.ControlLight;
             dataGridViewCellStyle4.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle4.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.dataView.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle4;
-            this.dataView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.TaskGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle4;
+            this.TaskGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.TaskGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.pendingCount,
             this.queueDepth,
             this.lookupTable,
@@ -463,20 +463,20 @@ namespace qualaZo
             dataGridViewCellStyle5.SelectionBackColor = System.Drawing.SystemColors.ControlLight;
             dataGridViewCellStyle5.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle5.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.dataView.DefaultCellStyle = dataGridViewCellStyle5;
-            this.dataView.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.dataView.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
-            this.dataView.GridColor = System.Drawing.SystemColors.ControlDark;
-            this.dataView.Location = new System.Drawing.Point(0, 0);
-            this.dataView.Name = "dataView";
-            this.dataView.ReadOnly = true;
-            this.dataView.RowHeadersVisible = false;
+            this.TaskGrid.DefaultCellStyle = dataGridViewCellStyle5;
+            this.TaskGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.TaskGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.TaskGrid.GridColor = System.Drawing.SystemColors.ControlDark;
+            this.TaskGrid.Location = new System.Drawing.Point(0, 0);
+            this.TaskGrid.Name = "TaskGrid";
+            this.TaskGrid.ReadOnly = true;
+            this.TaskGrid.RowHeadersVisible = false;
             dataGridViewCellStyle6.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.dataView.RowsDefaultCellStyle = dataGridViewCellStyle6;
-            this.dataView.Size = new System.Drawing.Size(970, 469);
-            this.dataView.TabIndex = 0;
-            this.dataView.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.HandleCellClick);
-            this.dataView.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.HandleCellFormatting);
+            this.TaskGrid.RowsDefaultCellStyle = dataGridViewCellStyle6;
+            this.TaskGrid.Size = new System.Drawing.Size(970, 469);
+            this.TaskGrid.TabIndex = 0;
+            this.TaskGrid.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.HandleCellClick);
+            this.TaskGrid.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.HandleCellFormatting);
             // 
             // pendingCount
             // 
@@ -568,11 +568,11 @@ namespace qualaZo
             this.ScheduleTabPage.Controls.Add(this.selectionMode);
             this.ScheduleTabPage.Controls.Add(this.SummaryLabel);
             this.ScheduleTabPage.Controls.Add(this.TimeTriggerRadio);
-            this.ScheduleTabPage.Controls.Add(this.buttonLabel);
+            this.ScheduleTabPage.Controls.Add(this.MonthlyGroupBox);
             this.ScheduleTabPage.Controls.Add(this.MonthlyTriggerRadio);
-            this.ScheduleTabPage.Controls.Add(this.queueSize);
+            this.ScheduleTabPage.Controls.Add(this.WeeklyGroupBox);
             this.ScheduleTabPage.Controls.Add(this.WeeklyTriggerRadio);
-            this.ScheduleTabPage.Controls.Add(this.tabTitle);
+            this.ScheduleTabPage.Controls.Add(this.DailyGroupBox);
             this.ScheduleTabPage.Controls.Add(this.DailyTriggerRadio);
             this.ScheduleTabPage.Location = new System.Drawing.Point(4, 25);
             this.ScheduleTabPage.Name = "ScheduleTabPage";
@@ -585,30 +585,30 @@ namespace qualaZo
             // searchText
             // 
             this.searchText.BackColor = System.Drawing.SystemColors.Info;
-            this.searchText.Controls.Add(this.durationBox);
+            this.searchText.Controls.Add(this.GapTextBox);
             this.searchText.Controls.Add(this.timerInterval);
             this.searchText.Controls.Add(this.delayValue);
             this.searchText.Controls.Add(this.DurationTextBox);
-            this.searchText.Controls.Add(this.layoutMode);
+            this.searchText.Controls.Add(this.BackButton);
             this.searchText.Controls.Add(this.menuCaption);
             this.searchText.Controls.Add(this.imageKey);
             this.searchText.Controls.Add(this.StartTimePicker);
             this.searchText.Controls.Add(this.StartDatePicker);
             this.searchText.Controls.Add(this.iconKey);
-            this.searchText.Controls.Add(this.cellText);
+            this.searchText.Controls.Add(this.SaveButton);
             this.searchText.Location = new System.Drawing.Point(45, 334);
             this.searchText.Name = "searchText";
             this.searchText.Size = new System.Drawing.Size(873, 78);
             this.searchText.TabIndex = 21;
             // 
-            // durationBox
+            // GapTextBox
             // 
-            this.durationBox.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.durationBox.Location = new System.Drawing.Point(496, 42);
-            this.durationBox.Name = "durationBox";
-            this.durationBox.Size = new System.Drawing.Size(30, 21);
-            this.durationBox.TabIndex = 21;
-            this.durationBox.Text = "NA";
+            this.GapTextBox.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.GapTextBox.Location = new System.Drawing.Point(496, 42);
+            this.GapTextBox.Name = "GapTextBox";
+            this.GapTextBox.Size = new System.Drawing.Size(30, 21);
+            this.GapTextBox.TabIndex = 21;
+            this.GapTextBox.Text = "NA";
             // 
             // timerInterval
             // 
@@ -640,15 +640,15 @@ namespace qualaZo
             this.DurationTextBox.TabIndex = 8;
             this.DurationTextBox.Text = "NA";
             // 
-            // layoutMode
+            // BackButton
             // 
-            this.layoutMode.Location = new System.Drawing.Point(668, 15);
-            this.layoutMode.Name = "layoutMode";
-            this.layoutMode.Size = new System.Drawing.Size(75, 26);
-            this.layoutMode.TabIndex = 20;
-            this.layoutMode.Text = "Copy";
-            this.layoutMode.UseVisualStyleBackColor = true;
-            this.layoutMode.Click += new System.EventHandler(this.HandleNextClick);
+            this.BackButton.Location = new System.Drawing.Point(668, 15);
+            this.BackButton.Name = "BackButton";
+            this.BackButton.Size = new System.Drawing.Size(75, 26);
+            this.BackButton.TabIndex = 20;
+            this.BackButton.Text = "Copy";
+            this.BackButton.UseVisualStyleBackColor = true;
+            this.BackButton.Click += new System.EventHandler(this.HandleBackClick);
             // 
             // menuCaption
             // 
@@ -697,15 +697,15 @@ namespace qualaZo
             this.iconKey.TabIndex = 2;
             this.iconKey.Text = "Line";
             // 
-            // cellText
+            // SaveButton
             // 
-            this.cellText.Location = new System.Drawing.Point(767, 15);
-            this.cellText.Name = "cellText";
-            this.cellText.Size = new System.Drawing.Size(75, 26);
-            this.cellText.TabIndex = 0;
-            this.cellText.Text = "Cancel";
-            this.cellText.UseVisualStyleBackColor = true;
-            this.cellText.Click += new System.EventHandler(this.OnSaveClick);
+            this.SaveButton.Location = new System.Drawing.Point(767, 15);
+            this.SaveButton.Name = "SaveButton";
+            this.SaveButton.Size = new System.Drawing.Size(75, 26);
+            this.SaveButton.TabIndex = 0;
+            this.SaveButton.Text = "Cancel";
+            this.SaveButton.UseVisualStyleBackColor = true;
+            this.SaveButton.Click += new System.EventHandler(this.OnSaveClick);
             // 
             // selectionMode
             // 
@@ -740,22 +740,22 @@ namespace qualaZo
             this.TimeTriggerRadio.Text = "Interval";
             this.TimeTriggerRadio.UseVisualStyleBackColor = true;
             // 
-            // buttonLabel
+            // MonthlyGroupBox
             // 
-            this.buttonLabel.Controls.Add(this.WeeksOfMonthListBox);
-            this.buttonLabel.Controls.Add(this.MonthlyDowDaysListBox);
-            this.buttonLabel.Controls.Add(this.MonthlyDowRadio);
-            this.buttonLabel.Controls.Add(this.MonthlyDayRadio);
-            this.buttonLabel.Controls.Add(this.MonthDaysListBox);
-            this.buttonLabel.Controls.Add(this.MonthsListBox);
-            this.buttonLabel.Controls.Add(this.menuEntry);
-            this.buttonLabel.Enabled = false;
-            this.buttonLabel.Location = new System.Drawing.Point(606, 80);
-            this.buttonLabel.Name = "buttonLabel";
-            this.buttonLabel.Size = new System.Drawing.Size(281, 248);
-            this.buttonLabel.TabIndex = 13;
-            this.buttonLabel.TabStop = false;
-            this.buttonLabel.Text = "Month";
+            this.MonthlyGroupBox.Controls.Add(this.WeeksOfMonthListBox);
+            this.MonthlyGroupBox.Controls.Add(this.MonthlyDowDaysListBox);
+            this.MonthlyGroupBox.Controls.Add(this.MonthlyDowRadio);
+            this.MonthlyGroupBox.Controls.Add(this.MonthlyDayRadio);
+            this.MonthlyGroupBox.Controls.Add(this.MonthDaysListBox);
+            this.MonthlyGroupBox.Controls.Add(this.MonthsListBox);
+            this.MonthlyGroupBox.Controls.Add(this.menuEntry);
+            this.MonthlyGroupBox.Enabled = false;
+            this.MonthlyGroupBox.Location = new System.Drawing.Point(606, 80);
+            this.MonthlyGroupBox.Name = "MonthlyGroupBox";
+            this.MonthlyGroupBox.Size = new System.Drawing.Size(281, 248);
+            this.MonthlyGroupBox.TabIndex = 13;
+            this.MonthlyGroupBox.TabStop = false;
+            this.MonthlyGroupBox.Text = "Month";
             // 
             // WeeksOfMonthListBox
             // 
@@ -802,7 +802,7 @@ namespace qualaZo
             this.MonthlyDowRadio.TabStop = true;
             this.MonthlyDowRadio.Text = "Sec Idle";
             this.MonthlyDowRadio.UseVisualStyleBackColor = true;
-            this.MonthlyDowRadio.CheckedChanged += new System.EventHandler(this.ToggleOptions);
+            this.MonthlyDowRadio.CheckedChanged += new System.EventHandler(this.OnMonthlyDowChanged);
             // 
             // MonthlyDayRadio
             // 
@@ -813,7 +813,7 @@ namespace qualaZo
             this.MonthlyDayRadio.TabIndex = 13;
             this.MonthlyDayRadio.Text = "Date/Time";
             this.MonthlyDayRadio.UseVisualStyleBackColor = true;
-            this.MonthlyDayRadio.CheckedChanged += new System.EventHandler(this.ShowDetails);
+            this.MonthlyDayRadio.CheckedChanged += new System.EventHandler(this.OnMonthlyDayChanged);
             // 
             // MonthDaysListBox
             // 
@@ -898,22 +898,22 @@ namespace qualaZo
             this.MonthlyTriggerRadio.TabIndex = 12;
             this.MonthlyTriggerRadio.Text = "Date";
             this.MonthlyTriggerRadio.UseVisualStyleBackColor = true;
-            this.MonthlyTriggerRadio.CheckedChanged += new System.EventHandler(this.ApplyPageState);
+            this.MonthlyTriggerRadio.CheckedChanged += new System.EventHandler(this.OnMonthlyTriggerChanged);
             // 
-            // queueSize
+            // WeeklyGroupBox
             // 
-            this.queueSize.Controls.Add(this.toolbarState);
-            this.queueSize.Controls.Add(this.WeeklyDaysListBox);
-            this.queueSize.Controls.Add(this.gridSource);
-            this.queueSize.Controls.Add(this.gridTarget);
-            this.queueSize.Controls.Add(this.WeeklyIntervalTextBox);
-            this.queueSize.Enabled = false;
-            this.queueSize.Location = new System.Drawing.Point(391, 80);
-            this.queueSize.Name = "queueSize";
-            this.queueSize.Size = new System.Drawing.Size(169, 175);
-            this.queueSize.TabIndex = 11;
-            this.queueSize.TabStop = false;
-            this.queueSize.Text = "Month";
+            this.WeeklyGroupBox.Controls.Add(this.toolbarState);
+            this.WeeklyGroupBox.Controls.Add(this.WeeklyDaysListBox);
+            this.WeeklyGroupBox.Controls.Add(this.gridSource);
+            this.WeeklyGroupBox.Controls.Add(this.gridTarget);
+            this.WeeklyGroupBox.Controls.Add(this.WeeklyIntervalTextBox);
+            this.WeeklyGroupBox.Enabled = false;
+            this.WeeklyGroupBox.Location = new System.Drawing.Point(391, 80);
+            this.WeeklyGroupBox.Name = "WeeklyGroupBox";
+            this.WeeklyGroupBox.Size = new System.Drawing.Size(169, 175);
+            this.WeeklyGroupBox.TabIndex = 11;
+            this.WeeklyGroupBox.TabStop = false;
+            this.WeeklyGroupBox.Text = "Month";
             // 
             // toolbarState
             // 
@@ -977,20 +977,20 @@ namespace qualaZo
             this.WeeklyTriggerRadio.TabIndex = 10;
             this.WeeklyTriggerRadio.Text = "Once";
             this.WeeklyTriggerRadio.UseVisualStyleBackColor = true;
-            this.WeeklyTriggerRadio.CheckedChanged += new System.EventHandler(this.RefreshStatus);
+            this.WeeklyTriggerRadio.CheckedChanged += new System.EventHandler(this.OnWeeklyTriggerChanged);
             // 
-            // tabTitle
+            // DailyGroupBox
             // 
-            this.tabTitle.Controls.Add(this.dateStamp);
-            this.tabTitle.Controls.Add(this.timeStamp);
-            this.tabTitle.Controls.Add(this.DailyIntervalTextBox);
-            this.tabTitle.Enabled = false;
-            this.tabTitle.Location = new System.Drawing.Point(177, 80);
-            this.tabTitle.Name = "tabTitle";
-            this.tabTitle.Size = new System.Drawing.Size(169, 52);
-            this.tabTitle.TabIndex = 9;
-            this.tabTitle.TabStop = false;
-            this.tabTitle.Text = "On Idle";
+            this.DailyGroupBox.Controls.Add(this.dateStamp);
+            this.DailyGroupBox.Controls.Add(this.timeStamp);
+            this.DailyGroupBox.Controls.Add(this.DailyIntervalTextBox);
+            this.DailyGroupBox.Enabled = false;
+            this.DailyGroupBox.Location = new System.Drawing.Point(177, 80);
+            this.DailyGroupBox.Name = "DailyGroupBox";
+            this.DailyGroupBox.Size = new System.Drawing.Size(169, 52);
+            this.DailyGroupBox.TabIndex = 9;
+            this.DailyGroupBox.TabStop = false;
+            this.DailyGroupBox.Text = "On Idle";
             // 
             // dateStamp
             // 
@@ -1027,7 +1027,7 @@ namespace qualaZo
             this.DailyTriggerRadio.TabIndex = 8;
             this.DailyTriggerRadio.Text = "Day";
             this.DailyTriggerRadio.UseVisualStyleBackColor = true;
-            this.DailyTriggerRadio.CheckedChanged += new System.EventHandler(this.UpdateProgress);
+            this.DailyTriggerRadio.CheckedChanged += new System.EventHandler(this.OnDailyTriggerChanged);
             // 
             // ReviewTabPage
             // 
@@ -1054,11 +1054,11 @@ namespace qualaZo
             this.commandKey.Panel1.Controls.Add(this.nextCheck);
             this.commandKey.Panel1.Controls.Add(this.cursorIndex);
             this.commandKey.Panel1.Controls.Add(this.lastUpdate);
-            this.commandKey.Panel1.Controls.Add(this.flagValue);
+            this.commandKey.Panel1.Controls.Add(this.EmptyOutputButton);
             // 
             // commandKey.Panel2
             // 
-            this.commandKey.Panel2.Controls.Add(this.eventKey);
+            this.commandKey.Panel2.Controls.Add(this.OutputTextBox);
             this.commandKey.Size = new System.Drawing.Size(970, 558);
             this.commandKey.SplitterDistance = 85;
             this.commandKey.TabIndex = 0;
@@ -1075,7 +1075,7 @@ namespace qualaZo
             this.nextCheck.Size = new System.Drawing.Size(26, 26);
             this.nextCheck.TabIndex = 105;
             this.nextCheck.UseVisualStyleBackColor = false;
-            this.nextCheck.Click += new System.EventHandler(this.HandleSelectionChanged);
+            this.nextCheck.Click += new System.EventHandler(this.ReloadOutput);
             // 
             // cursorIndex
             // 
@@ -1087,7 +1087,7 @@ namespace qualaZo
             this.cursorIndex.TabIndex = 2;
             this.cursorIndex.Text = "Runner";
             this.cursorIndex.UseVisualStyleBackColor = true;
-            this.cursorIndex.CheckedChanged += new System.EventHandler(this.HandleInputChanged);
+            this.cursorIndex.CheckedChanged += new System.EventHandler(this.OnOutputRadioChanged);
             // 
             // lastUpdate
             // 
@@ -1101,28 +1101,28 @@ namespace qualaZo
             this.lastUpdate.TabStop = true;
             this.lastUpdate.Text = "Idle";
             this.lastUpdate.UseVisualStyleBackColor = true;
-            this.lastUpdate.CheckedChanged += new System.EventHandler(this.HandleInputChanged);
+            this.lastUpdate.CheckedChanged += new System.EventHandler(this.OnOutputRadioChanged);
             // 
-            // flagValue
+            // EmptyOutputButton
             // 
-            this.flagValue.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
-            this.flagValue.Location = new System.Drawing.Point(809, 41);
-            this.flagValue.Name = "flagValue";
-            this.flagValue.Size = new System.Drawing.Size(75, 26);
-            this.flagValue.TabIndex = 0;
-            this.flagValue.Text = "0";
-            this.flagValue.UseVisualStyleBackColor = true;
-            this.flagValue.Click += new System.EventHandler(this.ApplyPageSettings);
+            this.EmptyOutputButton.Font = new System.Drawing.Font("Times New Roman", 13F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
+            this.EmptyOutputButton.Location = new System.Drawing.Point(809, 41);
+            this.EmptyOutputButton.Name = "EmptyOutputButton";
+            this.EmptyOutputButton.Size = new System.Drawing.Size(75, 26);
+            this.EmptyOutputButton.TabIndex = 0;
+            this.EmptyOutputButton.Text = "0";
+            this.EmptyOutputButton.UseVisualStyleBackColor = true;
+            this.EmptyOutputButton.Click += new System.EventHandler(this.OnEmptyOutputClick);
             // 
-            // eventKey
+            // OutputTextBox
             // 
-            this.eventKey.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.eventKey.Location = new System.Drawing.Point(0, 0);
-            this.eventKey.Multiline = true;
-            this.eventKey.Name = "eventKey";
-            this.eventKey.ScrollBars = System.Windows.Forms.ScrollBars.Both;
-            this.eventKey.Size = new System.Drawing.Size(970, 469);
-            this.eventKey.TabIndex = 0;
+            this.OutputTextBox.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.OutputTextBox.Location = new System.Drawing.Point(0, 0);
+            this.OutputTextBox.Multiline = true;
+            this.OutputTextBox.Name = "OutputTextBox";
+            this.OutputTextBox.ScrollBars = System.Windows.Forms.ScrollBars.Both;
+            this.OutputTextBox.Size = new System.Drawing.Size(970, 469);
+            this.OutputTextBox.TabIndex = 0;
             // 
             // FinishTabPage
             // 
@@ -1134,7 +1134,7 @@ namespace qualaZo
             this.FinishTabPage.TabIndex = 3;
             this.FinishTabPage.Text = "Security";
             this.FinishTabPage.UseVisualStyleBackColor = true;
-            this.FinishTabPage.Enter += new System.EventHandler(this.HandleClearClick);
+            this.FinishTabPage.Enter += new System.EventHandler(this.ListTaskRecords);
             // 
             // retryLimit
             // 
@@ -1157,7 +1157,7 @@ namespace qualaZo
             // 
             // retryLimit.Panel2
             // 
-            this.retryLimit.Panel2.Controls.Add(this.borderWidth);
+            this.retryLimit.Panel2.Controls.Add(this.RecordGrid);
             this.retryLimit.Size = new System.Drawing.Size(970, 558);
             this.retryLimit.SplitterDistance = 85;
             this.retryLimit.TabIndex = 0;
@@ -1187,7 +1187,7 @@ namespace qualaZo
             this.headerText.TabIndex = 114;
             this.headerText.Text = "Refresh";
             this.headerText.UseVisualStyleBackColor = false;
-            this.headerText.Click += new System.EventHandler(this.HandleClearClick);
+            this.headerText.Click += new System.EventHandler(this.ListTaskRecords);
             // 
             // footerText
             // 
@@ -1201,7 +1201,7 @@ namespace qualaZo
             this.footerText.TabIndex = 113;
             this.footerText.Text = "Edit";
             this.footerText.UseVisualStyleBackColor = false;
-            this.footerText.Click += new System.EventHandler(this.HandleCancelClick);
+            this.footerText.Click += new System.EventHandler(this.OnEditClick);
             // 
             // isEnabledFlag
             // 
@@ -1215,7 +1215,7 @@ namespace qualaZo
             this.isEnabledFlag.TabIndex = 112;
             this.isEnabledFlag.Text = "Copy";
             this.isEnabledFlag.UseVisualStyleBackColor = false;
-            this.isEnabledFlag.Click += new System.EventHandler(this.HandleStartClick);
+            this.isEnabledFlag.Click += new System.EventHandler(this.OnCopyClick);
             // 
             // accentColor
             // 
@@ -1242,7 +1242,7 @@ namespace qualaZo
             this.highlightColor.TabIndex = 110;
             this.highlightColor.Text = "n";
             this.highlightColor.UseVisualStyleBackColor = false;
-            this.highlightColor.Click += new System.EventHandler(this.HandleClearClick);
+            this.highlightColor.Click += new System.EventHandler(this.ListTaskRecords);
             // 
             // marginSize
             // 
@@ -1256,7 +1256,7 @@ namespace qualaZo
             this.marginSize.TabIndex = 109;
             this.marginSize.Text = "...";
             this.marginSize.UseVisualStyleBackColor = false;
-            this.marginSize.Click += new System.EventHandler(this.HandleLoad);
+            this.marginSize.Click += new System.EventHandler(this.OnChooseFilesClick);
             // 
             // paddingSize
             // 
@@ -1279,12 +1279,12 @@ namespace qualaZo
             this.shadowOffset.TabIndex = 107;
             this.shadowOffset.Text = "Action";
             // 
-            // borderWidth
+            // RecordGrid
             // 
-            this.borderWidth.AllowUserToAddRows = false;
-            this.borderWidth.AllowUserToDeleteRows = false;
-            this.borderWidth.AllowUserToResizeRows = false;
-            this.borderWidth.BackgroundColor = System.Drawing.SystemColors.Window;
+            this.RecordGrid.AllowUserToAddRows = false;
+            this.RecordGrid.AllowUserToDeleteRows = false;
+            this.RecordGrid.AllowUserToResizeRows = false;
+            this.RecordGrid.BackgroundColor = System.Drawing.SystemColors.Window;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle2.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle2.Font = new System.Drawing.Font("Times New Roman", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Pixel, ((byte)(0)));
@@ -1292,9 +1292,9 @@ namespace qualaZo
             dataGridViewCellStyle2.SelectionBackColor = System.Drawing.SystemColors.ControlLight;
             dataGridViewCellStyle2.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle2.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
-            this.borderWidth.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
-            this.borderWidth.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.borderWidth.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.RecordGrid.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+            this.RecordGrid.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.RecordGrid.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.anchorOffset,
             this.ribbonState,
             this.Timeout,
@@ -1307,18 +1307,18 @@ namespace qualaZo
             dataGridViewCellStyle3.SelectionBackColor = System.Drawing.SystemColors.ControlLight;
             dataGridViewCellStyle3.SelectionForeColor = System.Drawing.SystemColors.ControlText;
             dataGridViewCellStyle3.WrapMode = System.Windows.Forms.DataGridViewTriState.False;
-            this.borderWidth.DefaultCellStyle = dataGridViewCellStyle3;
-            this.borderWidth.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.borderWidth.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
-            this.borderWidth.GridColor = System.Drawing.SystemColors.ControlDark;
-            this.borderWidth.Location = new System.Drawing.Point(0, 0);
-            this.borderWidth.Name = "borderWidth";
-            this.borderWidth.ReadOnly = true;
-            this.borderWidth.RowHeadersVisible = false;
+            this.RecordGrid.DefaultCellStyle = dataGridViewCellStyle3;
+            this.RecordGrid.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.RecordGrid.EditMode = System.Windows.Forms.DataGridViewEditMode.EditProgrammatically;
+            this.RecordGrid.GridColor = System.Drawing.SystemColors.ControlDark;
+            this.RecordGrid.Location = new System.Drawing.Point(0, 0);
+            this.RecordGrid.Name = "RecordGrid";
+            this.RecordGrid.ReadOnly = true;
+            this.RecordGrid.RowHeadersVisible = false;
             dataGridViewCellStyle8.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.borderWidth.RowsDefaultCellStyle = dataGridViewCellStyle8;
-            this.borderWidth.Size = new System.Drawing.Size(970, 469);
-            this.borderWidth.TabIndex = 1;
+            this.RecordGrid.RowsDefaultCellStyle = dataGridViewCellStyle8;
+            this.RecordGrid.Size = new System.Drawing.Size(970, 469);
+            this.RecordGrid.TabIndex = 1;
             // 
             // anchorOffset
             // 
@@ -1389,11 +1389,11 @@ namespace qualaZo
             this.zoomLevel.SplitterDistance = 55;
             this.zoomLevel.TabIndex = 109;
             // 
-            // viewMode
+            // ProjectFileDialog
             // 
-            this.viewMode.DefaultExt = "*.xml";
-            this.viewMode.Multiselect = true;
-            this.viewMode.Title = "Select Scheduled Job File";
+            this.ProjectFileDialog.DefaultExt = "*.xml";
+            this.ProjectFileDialog.Multiselect = true;
+            this.ProjectFileDialog.Title = "Select Scheduled Job File";
             // 
             // WizardScheduler
             // 
@@ -1409,25 +1409,25 @@ namespace qualaZo
             this.Padding = new System.Windows.Forms.Padding(0, 0, 0, 15);
             this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
             this.Text = "Scheduled Task Wizard";
-            this.Load += new System.EventHandler(this.OnSortRequested);
+            this.Load += new System.EventHandler(this.OnFormLoad);
             this.MainTabs.ResumeLayout(false);
-            this.targetValue.ResumeLayout(false);
+            this.CommonTabPage.ResumeLayout(false);
             this.fontSize.Panel1.ResumeLayout(false);
             this.fontSize.Panel1.PerformLayout();
             this.fontSize.Panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.fontSize)).EndInit();
             this.fontSize.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.dataView)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.TaskGrid)).EndInit();
             this.ScheduleTabPage.ResumeLayout(false);
             this.ScheduleTabPage.PerformLayout();
             this.searchText.ResumeLayout(false);
             this.searchText.PerformLayout();
-            this.buttonLabel.ResumeLayout(false);
-            this.buttonLabel.PerformLayout();
-            this.queueSize.ResumeLayout(false);
-            this.queueSize.PerformLayout();
-            this.tabTitle.ResumeLayout(false);
-            this.tabTitle.PerformLayout();
+            this.MonthlyGroupBox.ResumeLayout(false);
+            this.MonthlyGroupBox.PerformLayout();
+            this.WeeklyGroupBox.ResumeLayout(false);
+            this.WeeklyGroupBox.PerformLayout();
+            this.DailyGroupBox.ResumeLayout(false);
+            this.DailyGroupBox.PerformLayout();
             this.ReviewTabPage.ResumeLayout(false);
             this.commandKey.Panel1.ResumeLayout(false);
             this.commandKey.Panel1.PerformLayout();
@@ -1441,7 +1441,7 @@ namespace qualaZo
             this.retryLimit.Panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.retryLimit)).EndInit();
             this.retryLimit.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.borderWidth)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.RecordGrid)).EndInit();
             this.zoomLevel.Panel1.ResumeLayout(false);
             this.zoomLevel.Panel1.PerformLayout();
             this.zoomLevel.Panel2.ResumeLayout(false);
@@ -1455,24 +1455,24 @@ namespace qualaZo
         private System.Windows.Forms.Label sourceHandle;
         private System.Windows.Forms.Button columnIndex;
         private System.Windows.Forms.TabControl MainTabs;
-        private System.Windows.Forms.TabPage targetValue;
+        private System.Windows.Forms.TabPage CommonTabPage;
         private System.Windows.Forms.SplitContainer fontSize;
         private System.Windows.Forms.Button markerValue;
         private System.Windows.Forms.Button stateKey;
         private System.Windows.Forms.Button dropTarget;
-        private System.Windows.Forms.Button dragOffset;
-        private System.Windows.Forms.Button tabIndexValue;
-        private System.Windows.Forms.ComboBox applyButton;
+        private System.Windows.Forms.Button RemoveAllButton;
+        private System.Windows.Forms.Button OpenScheduleButton;
+        private System.Windows.Forms.ComboBox PresetComboBox;
         private System.Windows.Forms.Label pressState;
         private System.Windows.Forms.Label tooltipText;
         private System.Windows.Forms.Label editBuffer;
-        private System.Windows.Forms.TextBox focusTarget;
+        private System.Windows.Forms.TextBox SearchTextBox;
         private System.Windows.Forms.Label undoStack;
-        private System.Windows.Forms.ComboBox scrollOffset;
+        private System.Windows.Forms.ComboBox FolderFilterComboBox;
         private System.Windows.Forms.Label redoStack;
-        private System.Windows.Forms.ComboBox anchorMode;
-        private System.Windows.Forms.ComboBox dockSide;
-        private System.Windows.Forms.DataGridView dataView;
+        private System.Windows.Forms.ComboBox ScheduleFilterComboBox;
+        private System.Windows.Forms.ComboBox StatusFilterComboBox;
+        private System.Windows.Forms.DataGridView TaskGrid;
         private System.Windows.Forms.DataGridViewCheckBoxColumn pendingCount;
         private System.Windows.Forms.DataGridViewLinkColumn queueDepth;
         private System.Windows.Forms.DataGridViewTextBoxColumn lookupTable;
@@ -1484,21 +1484,21 @@ namespace qualaZo
         private System.Windows.Forms.DataGridViewTextBoxColumn ruleSet;
         private System.Windows.Forms.TabPage ScheduleTabPage;
         private System.Windows.Forms.Panel searchText;
-        private System.Windows.Forms.TextBox durationBox;
+        private System.Windows.Forms.TextBox GapTextBox;
         private System.Windows.Forms.Label timerInterval;
         private System.Windows.Forms.Label delayValue;
         private System.Windows.Forms.TextBox DurationTextBox;
-        private System.Windows.Forms.Button layoutMode;
+        private System.Windows.Forms.Button BackButton;
         private System.Windows.Forms.Label menuCaption;
         private System.Windows.Forms.Label imageKey;
         private System.Windows.Forms.DateTimePicker StartTimePicker;
         private System.Windows.Forms.DateTimePicker StartDatePicker;
         private System.Windows.Forms.Label iconKey;
-        private System.Windows.Forms.Button cellText;
+        private System.Windows.Forms.Button SaveButton;
         private System.Windows.Forms.Label selectionMode;
         private System.Windows.Forms.Label SummaryLabel;
         private System.Windows.Forms.RadioButton TimeTriggerRadio;
-        private System.Windows.Forms.GroupBox buttonLabel;
+        private System.Windows.Forms.GroupBox MonthlyGroupBox;
         private System.Windows.Forms.ListBox WeeksOfMonthListBox;
         private System.Windows.Forms.ListBox MonthlyDowDaysListBox;
         private System.Windows.Forms.RadioButton MonthlyDowRadio;
@@ -1507,14 +1507,14 @@ namespace qualaZo
         private System.Windows.Forms.ListBox MonthsListBox;
         private System.Windows.Forms.Label menuEntry;
         private System.Windows.Forms.RadioButton MonthlyTriggerRadio;
-        private System.Windows.Forms.GroupBox queueSize;
+        private System.Windows.Forms.GroupBox WeeklyGroupBox;
         private System.Windows.Forms.Label toolbarState;
         private System.Windows.Forms.ListBox WeeklyDaysListBox;
         private System.Windows.Forms.Label gridSource;
         private System.Windows.Forms.Label gridTarget;
         private System.Windows.Forms.TextBox WeeklyIntervalTextBox;
         private System.Windows.Forms.RadioButton WeeklyTriggerRadio;
-        private System.Windows.Forms.GroupBox tabTitle;
+        private System.Windows.Forms.GroupBox DailyGroupBox;
         private System.Windows.Forms.Label dateStamp;
         private System.Windows.Forms.Label timeStamp;
         private System.Windows.Forms.TextBox DailyIntervalTextBox;
@@ -1524,8 +1524,8 @@ namespace qualaZo
         private System.Windows.Forms.Button nextCheck;
         private System.Windows.Forms.RadioButton cursorIndex;
         private System.Windows.Forms.RadioButton lastUpdate;
-        private System.Windows.Forms.Button flagValue;
-        private System.Windows.Forms.TextBox eventKey;
+        private System.Windows.Forms.Button EmptyOutputButton;
+        private System.Windows.Forms.TextBox OutputTextBox;
         private System.Windows.Forms.TabPage FinishTabPage;
         private System.Windows.Forms.SplitContainer retryLimit;
         private System.Windows.Forms.Label progressBar;
@@ -1537,13 +1537,13 @@ namespace qualaZo
         private System.Windows.Forms.Button marginSize;
         private System.Windows.Forms.ComboBox paddingSize;
         private System.Windows.Forms.Label shadowOffset;
-        private System.Windows.Forms.DataGridView borderWidth;
+        private System.Windows.Forms.DataGridView RecordGrid;
         private System.Windows.Forms.DataGridViewCheckBoxColumn anchorOffset;
         private System.Windows.Forms.DataGridViewTextBoxColumn ribbonState;
         private System.Windows.Forms.DataGridViewTextBoxColumn Timeout;
         private System.Windows.Forms.DataGridViewTextBoxColumn cacheHandle;
         private System.Windows.Forms.DataGridViewTextBoxColumn bufferHandle;
         private System.Windows.Forms.SplitContainer zoomLevel;
-        private System.Windows.Forms.OpenFileDialog viewMode;
+        private System.Windows.Forms.OpenFileDialog ProjectFileDialog;
     }
 }

@@ -13,16 +13,16 @@ namespace qualaZo
         /// Fills the task list, then opens the schedule page for the project paths the program was
         /// started with, or the list layout when there are none.
         /// </summary>
-        private void OnSortRequested(object sender, EventArgs e)
+        private void OnFormLoad(object sender, EventArgs e)
         {
             PopulateTaskGrid();
-            if (Pages.Count > 0)
-                LoadTaskSchedules(Pages);
+            if (queuedPaths.Count > 0)
+                LoadTaskSchedules(queuedPaths);
             else
-                HandleNextClick(sender, e);
+                HandleBackClick(sender, e);
         }
 
-        private void OnLoadCompleted(object sender, EventArgs e)
+        private void OnOkClick(object sender, EventArgs e)
         {
             CloseForm(this);
         }
@@ -30,9 +30,9 @@ namespace qualaZo
         /// <summary>
         /// Opens the schedule page for the queued paths.
         /// </summary>
-        private void OnTabIndexValueClick(object sender, EventArgs e)
+        private void OnOpenScheduleClick(object sender, EventArgs e)
         {
-            LoadTaskSchedules(Pages);
+            LoadTaskSchedules(queuedPaths);
         }
 
         /// <summary>
@@ -42,7 +42,7 @@ namespace qualaZo
         {
             using (TaskService taskService = new TaskService())
                 foreach (Task task in taskService.RootFolder.Tasks)
-                    if (task.Name.StartsWith(WIZARD_AESCHED_STRING) && Pages.Exists(path =>
+                    if (task.Name.StartsWith(WIZARD_AESCHED_STRING) && queuedPaths.Exists(path =>
                         DescriptionMarker + path + DescriptionMarker == task.Definition.RegistrationInfo.Description))
                         action(taskService.RootFolder, task);
         }
@@ -50,9 +50,9 @@ namespace qualaZo
         /// <summary>
         /// After Yes, deletes the task of every queued path; the refresh then empties the queue.
         /// </summary>
-        private void OnDragOffsetClick(object sender, EventArgs e)
+        private void OnRemoveAllClick(object sender, EventArgs e)
         {
-            if (ShowMessage(string.Join(Environment.NewLine, Pages), dragOffset.Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
+            if (ShowMessage(string.Join(Environment.NewLine, queuedPaths), RemoveAllButton.Text, MessageBoxButtons.YesNo) != DialogResult.Yes)
                 return;
             ForEachQueuedTask((folder, task) => DeleteTaskByName(folder, task.Name, true));
             HandleRefreshClick(sender, e);
@@ -61,7 +61,7 @@ namespace qualaZo
         /// <summary>
         /// Runs the queued paths' tasks now, each until it ends or reaches its run limit.
         /// </summary>
-        private void OnStateKeyClick(object sender, EventArgs e)
+        private void OnRunNowClick(object sender, EventArgs e)
         {
             ForEachQueuedTask((folder, task) => RunTask(task, new string[0]));
             HandleRefreshClick(sender, e);
@@ -70,7 +70,7 @@ namespace qualaZo
         /// <summary>
         /// Switches each queued path's task between enabled and disabled.
         /// </summary>
-        private void OnMarkerValueClick(object sender, EventArgs e)
+        private void OnEnableToggleClick(object sender, EventArgs e)
         {
             ForEachQueuedTask((folder, task) => SetTaskEnabled(task, !IsTaskEnabled(task)));
             HandleRefreshClick(sender, e);
@@ -79,43 +79,43 @@ namespace qualaZo
         /// <summary>
         /// Shows the lines of the output file; the box stays empty while the file is missing.
         /// </summary>
-        private void HandleSelectionChanged(object sender, EventArgs e)
+        private void ReloadOutput(object sender, EventArgs e)
         {
-            eventKey.Lines = FileExists(noticeText) ? (string[])ReadFileLines(noticeText) : new string[0];
+            OutputTextBox.Lines = FileExists(outputFile) ? (string[])ReadFileLines(outputFile) : new string[0];
         }
 
-        private void InitializeEntries(object sender, EventArgs e)
+        private void OnTabChanged(object sender, EventArgs e)
         {
             if (GetSelectedTab(MainTabs) == ReviewTabPage)
-                HandleSelectionChanged(sender, e);
+                ReloadOutput(sender, e);
         }
 
-        private void HandleInputChanged(object sender, EventArgs e)
+        private void OnOutputRadioChanged(object sender, EventArgs e)
         {
             if (IsRadioChecked(sender))
-                HandleSelectionChanged(sender, e);
+                ReloadOutput(sender, e);
         }
 
-        private void ApplyPageSettings(object sender, EventArgs e)
+        private void OnEmptyOutputClick(object sender, EventArgs e)
         {
-            TruncateFile(noticeText);
-            HandleSelectionChanged(sender, e);
+            TruncateFile(outputFile);
+            ReloadOutput(sender, e);
         }
 
         /// <summary>
         /// Lists the wizard's tasks as records: shown while enabled, the task's path, its run limit
         /// in seconds, its name and its description.
         /// </summary>
-        private void HandleClearClick(object sender, EventArgs e)
+        private void ListTaskRecords(object sender, EventArgs e)
         {
-            borderWidth.Rows.Clear();
+            RecordGrid.Rows.Clear();
             using (TaskService taskService = new TaskService())
                 foreach (Task task in taskService.RootFolder.Tasks)
                     if (task.Name.StartsWith(WIZARD_AESCHED_STRING))
                     {
                         ScheduleRecord record = new ScheduleRecord(task.Path, task.Name, task.Definition.Settings.ExecutionTimeLimit.TotalSeconds.ToString(),
                             task.Definition.RegistrationInfo.Description, task.Enabled.ToString());
-                        borderWidth.Rows.Add(bool.Parse(record.Priority), record.Location, record.Period, record.Label, record.Category);
+                        RecordGrid.Rows.Add(bool.Parse(record.Priority), record.Location, record.Period, record.Label, record.Category);
                     }
         }
 
@@ -123,11 +123,11 @@ namespace qualaZo
         /// Opens the schedule page for the project of the selected row, its description without the
         /// markers.
         /// </summary>
-        private void HandleCancelClick(object sender, EventArgs e)
+        private void OnEditClick(object sender, EventArgs e)
         {
-            if (borderWidth.CurrentRow == null)
+            if (RecordGrid.CurrentRow == null)
                 return;
-            string description = Convert.ToString(borderWidth.CurrentRow.Cells[4].Value);
+            string description = Convert.ToString(RecordGrid.CurrentRow.Cells[4].Value);
             LoadTaskSchedules(new List<string> { description.Trim(DescriptionMarker[0]) });
         }
 
@@ -135,10 +135,10 @@ namespace qualaZo
         /// Puts the rows that hold a selected cell on the clipboard, a line a row, their cells
         /// separated by tabs.
         /// </summary>
-        private void HandleStartClick(object sender, EventArgs e)
+        private void OnCopyClick(object sender, EventArgs e)
         {
             StringBuilder text = new StringBuilder();
-            foreach (DataGridViewRow row in borderWidth.Rows)
+            foreach (DataGridViewRow row in RecordGrid.Rows)
             {
                 IEnumerable<DataGridViewCell> cells = row.Cells.Cast<DataGridViewCell>();
                 if (cells.Any(cell => cell.Selected))
@@ -152,11 +152,11 @@ namespace qualaZo
         /// Lets the user choose project files, starting in My Documents, and opens the schedule page
         /// for them.
         /// </summary>
-        private void HandleLoad(object sender, EventArgs e)
+        private void OnChooseFilesClick(object sender, EventArgs e)
         {
-            SetDialogInitialDirectory(viewMode, GetSpecialFolderPath(Environment.SpecialFolder.MyDocuments));
-            if (ShowCommonDialog(viewMode) == DialogResult.OK)
-                LoadTaskSchedules(new List<string>((string[])GetDialogFileNames(viewMode)));
+            SetDialogInitialDirectory(ProjectFileDialog, GetSpecialFolderPath(Environment.SpecialFolder.MyDocuments));
+            if (ShowCommonDialog(ProjectFileDialog) == DialogResult.OK)
+                LoadTaskSchedules(new List<string>((string[])GetDialogFileNames(ProjectFileDialog)));
         }
     }
 }

@@ -9,9 +9,9 @@ namespace qualaZo
     partial class WizardScheduler : System.Windows.Forms.Form
     {
         /// <summary>
-        /// Replaces or creates one scheduler task per entry in Pages. Any validation failure below
-        /// returns at once, so tasks already registered for earlier pages stay, and resets the wait
-        /// cursor.
+        /// Replaces or creates one scheduler task per entry in queuedPaths. Any validation failure
+        /// below returns at once, so tasks already registered for earlier pages stay, and resets the
+        /// wait cursor.
         /// </summary>
         private void OnSaveClick(object sender, EventArgs e)
         {
@@ -40,15 +40,15 @@ namespace qualaZo
             int intMultiplication = 3;       // Minutes between the starts of consecutive projects
             // Input that is not a number, or zero, falls back to a 1 minute gap between projects.
             // The initial 3 is always overwritten by TryParse.
-            if (!int.TryParse(durationBox.Text, out intMultiplication) || intMultiplication == 0)
+            if (!int.TryParse(GapTextBox.Text, out intMultiplication) || intMultiplication == 0)
             {
                 intMultiplication = 1;
             }
 
             aePath = DescriptionMarker + (basePath + @"\afterfx.exe") + DescriptionMarker;
-            for (i = 0; i < Pages.Count; i++)
+            for (i = 0; i < queuedPaths.Count; i++)
             {
-                programText = DescriptionMarker + Pages[i] + DescriptionMarker;
+                programText = DescriptionMarker + queuedPaths[i] + DescriptionMarker;
                 taskNameList = new List<string>();
                 taskTextList = new List<string>();
                 using (TaskService taskService = new TaskService())
@@ -329,8 +329,8 @@ namespace qualaZo
             this.Cursor = Cursors.Default;
             MessageBox.Show("Schedule saved.", "OK");
             // Moves the wizard past the schedule page only after every page has been registered.
-            if (!MainTabs.TabPages.Contains(targetValue))
-                MainTabs.TabPages.Add(targetValue);
+            if (!MainTabs.TabPages.Contains(CommonTabPage))
+                MainTabs.TabPages.Add(CommonTabPage);
             if (MainTabs.TabPages.Contains(ScheduleTabPage))
                 MainTabs.TabPages.Remove(ScheduleTabPage);
             if (!MainTabs.TabPages.Contains(ReviewTabPage))
@@ -340,7 +340,7 @@ namespace qualaZo
             // Under Mono, removing the selected page leaves the page that takes its place hidden;
             // clearing the selection first lets the selection below show its page.
             MainTabs.SelectedIndex = -1;
-            MainTabs.SelectedTab = targetValue;
+            MainTabs.SelectedTab = CommonTabPage;
         }
        
     }

@@ -12,11 +12,11 @@ namespace qualaZo
         /// duplicate tabs.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void HandleNextClick(object sender, EventArgs e)
+        private void HandleBackClick(object sender, EventArgs e)
         {
-            if (!ContainsControl(GetChildControls(MainTabs), targetValue))
+            if (!ContainsControl(GetChildControls(MainTabs), CommonTabPage))
             {
-                AddControl(GetChildControls(MainTabs), targetValue);
+                AddControl(GetChildControls(MainTabs), CommonTabPage);
             }
             if (ContainsControl(GetChildControls(MainTabs), ScheduleTabPage))
             {
@@ -30,44 +30,45 @@ namespace qualaZo
             {
                 AddControl(GetChildControls(MainTabs), FinishTabPage);
             }
-            // Selection comes last, once targetValue is sure to be among the tabs.
+            // Selection comes last, once CommonTabPage is sure to be among the tabs.
             // Under Mono, removing the selected page leaves the page that takes its place hidden;
             // clearing the selection first lets the selection below show its page.
             MainTabs.SelectedIndex = -1;
-            SelectTab(MainTabs, targetValue);
+            SelectTab(MainTabs, CommonTabPage);
         }
 
         /// <summary>
         /// Enabled inputs get a honeydew background and disabled ones white, so only the chosen
-        /// trigger's inputs stand out. RefreshStatus and ApplyPageState follow the same rule.
+        /// trigger's inputs stand out. OnWeeklyTriggerChanged and OnMonthlyTriggerChanged follow the
+        /// same rule.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void UpdateProgress(object sender, EventArgs e)
+        private void OnDailyTriggerChanged(object sender, EventArgs e)
         {
             if (IsRadioChecked(DailyTriggerRadio))
             {
-                SetControlEnabled(tabTitle, true);
-                SetControlBackColor(tabTitle, GetHoneydewColor());
+                SetControlEnabled(DailyGroupBox, true);
+                SetControlBackColor(DailyGroupBox, GetHoneydewColor());
             }
             else
             {
-                SetControlEnabled(tabTitle, false);
-                SetControlBackColor(tabTitle, GetWhiteColor());
+                SetControlEnabled(DailyGroupBox, false);
+                SetControlBackColor(DailyGroupBox, GetWhiteColor());
             }
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void RefreshStatus(object sender, EventArgs e)
+        private void OnWeeklyTriggerChanged(object sender, EventArgs e)
         {
             if (IsRadioChecked(WeeklyTriggerRadio))
             {
-                SetControlEnabled(queueSize, true);
-                SetControlBackColor(queueSize, GetHoneydewColor());
+                SetControlEnabled(WeeklyGroupBox, true);
+                SetControlBackColor(WeeklyGroupBox, GetHoneydewColor());
             }
             else
             {
-                SetControlEnabled(queueSize, false);
-                SetControlBackColor(queueSize, GetWhiteColor());
+                SetControlEnabled(WeeklyGroupBox, false);
+                SetControlBackColor(WeeklyGroupBox, GetWhiteColor());
             }
         }
 
@@ -76,12 +77,12 @@ namespace qualaZo
         /// only one way of picking monthly days is active.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ApplyPageState(object sender, EventArgs e)
+        private void OnMonthlyTriggerChanged(object sender, EventArgs e)
         {
             if (IsRadioChecked(MonthlyTriggerRadio))
             {
-                SetControlEnabled(buttonLabel, true);
-                SetControlBackColor(buttonLabel, GetHoneydewColor());
+                SetControlEnabled(MonthlyGroupBox, true);
+                SetControlBackColor(MonthlyGroupBox, GetHoneydewColor());
                 if (IsRadioChecked(MonthlyDowRadio))
                 {
                     SetControlEnabled(WeeksOfMonthListBox, true);
@@ -97,19 +98,19 @@ namespace qualaZo
             }
             else
             {
-                // When monthly is not chosen only buttonLabel changes, and the three list boxes
+                // When monthly is not chosen only MonthlyGroupBox changes, and the three list boxes
                 // keep whatever enabled state they last had.
-                SetControlEnabled(buttonLabel, false);
-                SetControlBackColor(buttonLabel, GetWhiteColor());
+                SetControlEnabled(MonthlyGroupBox, false);
+                SetControlBackColor(MonthlyGroupBox, GetWhiteColor());
             }
         }
 
         /// <summary>
-        /// This handles MonthlyDowRadio alone and leaves MonthDaysListBox to ShowDetails. Together
-        /// the two handlers keep the monthly lists exclusive.
+        /// This handles MonthlyDowRadio alone and leaves MonthDaysListBox to OnMonthlyDayChanged.
+        /// Together the two handlers keep the monthly lists exclusive.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ToggleOptions(object sender, EventArgs e)
+        private void OnMonthlyDowChanged(object sender, EventArgs e)
         {
             if (IsRadioChecked(MonthlyDowRadio))
             {
@@ -124,7 +125,7 @@ namespace qualaZo
         }
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        private void ShowDetails(object sender, EventArgs e)
+        private void OnMonthlyDayChanged(object sender, EventArgs e)
         {
             if (IsRadioChecked(MonthlyDayRadio))
             {

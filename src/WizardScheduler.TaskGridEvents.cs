@@ -16,7 +16,7 @@ namespace qualaZo
 		/// </summary>
 		void HandleCellClick(object sender, DataGridViewCellEventArgs e)
 		{
-			if (isInitialized)
+			if (isPopulating)
 			{
 				return;
 			}
@@ -27,11 +27,11 @@ namespace qualaZo
 
 				if (e.RowIndex > -1)
 				{
-					chk = (DataGridViewCheckBoxCell)dataView.Rows[e.RowIndex].Cells[0];
+					chk = (DataGridViewCheckBoxCell)TaskGrid.Rows[e.RowIndex].Cells[0];
 
 					string path = "";
-					object fileName = dataView.Rows[e.RowIndex].Cells[2].Value;
-					object folder = dataView.Rows[e.RowIndex].Cells[3].Value;
+					object fileName = TaskGrid.Rows[e.RowIndex].Cells[2].Value;
+					object folder = TaskGrid.Rows[e.RowIndex].Cells[3].Value;
 
 					if (fileName != null && folder != null)
 					{
@@ -40,9 +40,9 @@ namespace qualaZo
 						path = string.Concat(folder.ToString(), "\\", fileName.ToString());
 					}
 
-					if (separator != null)
+					if (commonFolder != null)
 					{
-						path = path.Replace("/", separator);
+						path = path.Replace("/", commonFolder);
 					}
 
 					// Toggle the row and keep the selection list in step
@@ -50,39 +50,39 @@ namespace qualaZo
 					{
 						chk.Value = true;
 
-						if (!string.IsNullOrEmpty(path) && !Pages.Contains(path))
+						if (!string.IsNullOrEmpty(path) && !queuedPaths.Contains(path))
 						{
-							Pages.Add(path);
+							queuedPaths.Add(path);
 						}
 					}
 					else
 					{
 						chk.Value = false;
 
-						if (!string.IsNullOrEmpty(path) && Pages.Contains(path))
+						if (!string.IsNullOrEmpty(path) && queuedPaths.Contains(path))
 						{
-							Pages.Remove(path);
+							queuedPaths.Remove(path);
 						}
 					}
 				}
-				else if (dataView.Rows.Count > 0)
+				else if (TaskGrid.Rows.Count > 0)
 				{
 					// Header click selects or clears every row
 					bool isChecked = true;
 
 					// The header acts as a toggle. If every row is already queued it clears them
-					// all, otherwise it ticks them all. The count comparison relies on Pages
+					// all, otherwise it ticks them all. The count comparison relies on queuedPaths
 					// holding no duplicates, which the Contains checks ensure.
-					if (Pages.Count == dataView.Rows.Count)
+					if (queuedPaths.Count == TaskGrid.Rows.Count)
 					{
 						isChecked = false;
 					}
 
-					Pages = new List<string>();
+					queuedPaths = new List<string>();
 
-					for (int i = 0; i < dataView.Rows.Count; i++)
+					for (int i = 0; i < TaskGrid.Rows.Count; i++)
 					{
-						chk = (DataGridViewCheckBoxCell)dataView.Rows[i].Cells[0];
+						chk = (DataGridViewCheckBoxCell)TaskGrid.Rows[i].Cells[0];
 						chk.Value = isChecked;
 
 						if (!isChecked)
@@ -91,36 +91,36 @@ namespace qualaZo
 						}
 
 						string path = "";
-						object fileName = dataView.Rows[i].Cells[2].Value;
-						object folder = dataView.Rows[i].Cells[3].Value;
+						object fileName = TaskGrid.Rows[i].Cells[2].Value;
+						object folder = TaskGrid.Rows[i].Cells[3].Value;
 
 						if (fileName != null && folder != null)
 						{
 							path = string.Concat(folder.ToString(), "\\", fileName.ToString());
 						}
 
-						if (separator != null)
+						if (commonFolder != null)
 						{
-							path = path.Replace("/", separator);
+							path = path.Replace("/", commonFolder);
 						}
 
-						if (!string.IsNullOrEmpty(path) && !Pages.Contains(path))
+						if (!string.IsNullOrEmpty(path) && !queuedPaths.Contains(path))
 						{
-							Pages.Add(path);
+							queuedPaths.Add(path);
 						}
 					}
 				}
 
-				// Apply and tabIndexValue stay enabled only while at least one path is queued.
-				if (Pages.Count > 0)
+				// Apply and OpenScheduleButton stay enabled only while at least one path is queued.
+				if (queuedPaths.Count > 0)
 				{
-					applyButton.Enabled = true;
-					tabIndexValue.Enabled = true;
+					PresetComboBox.Enabled = true;
+					OpenScheduleButton.Enabled = true;
 				}
 				else
 				{
-					applyButton.Enabled = false;
-					tabIndexValue.Enabled = false;
+					PresetComboBox.Enabled = false;
+					OpenScheduleButton.Enabled = false;
 				}
 
 				return;
@@ -134,8 +134,8 @@ namespace qualaZo
 				}
 
 				string tn = string.Empty;
-				object fileName = dataView.Rows[e.RowIndex].Cells[2].Value;
-				object folder = dataView.Rows[e.RowIndex].Cells[3].Value;
+				object fileName = TaskGrid.Rows[e.RowIndex].Cells[2].Value;
+				object folder = TaskGrid.Rows[e.RowIndex].Cells[3].Value;
 
 				if (fileName == null || folder == null)
 				{
@@ -144,9 +144,9 @@ namespace qualaZo
 
 				tn = string.Concat(folder.ToString(), "\\", fileName.ToString());
 
-				if (separator != null)
+				if (commonFolder != null)
 				{
-					tn = tn.Replace("/", separator);
+					tn = tn.Replace("/", commonFolder);
 				}
 
 				// A path that still exists on disk only shows a message. Only a missing file goes
@@ -192,7 +192,7 @@ namespace qualaZo
 				}
 
 				// Rebuilding the grid loses every tick, so the queue is dropped with it.
-				Pages = new List<string>();
+				queuedPaths = new List<string>();
 				PopulateTaskGrid();
 				return;
 			}
@@ -206,11 +206,11 @@ namespace qualaZo
 
 				try
 				{
-					Pages = new List<string>();
+					queuedPaths = new List<string>();
 
 					string file = string.Empty;
-					object fileName = dataView.Rows[e.RowIndex].Cells[2].Value;
-					object folder = dataView.Rows[e.RowIndex].Cells[3].Value;
+					object fileName = TaskGrid.Rows[e.RowIndex].Cells[2].Value;
+					object folder = TaskGrid.Rows[e.RowIndex].Cells[3].Value;
 
 					if (fileName == null || folder == null)
 					{
@@ -219,9 +219,9 @@ namespace qualaZo
 
 					file = string.Concat(folder.ToString(), "\\", fileName.ToString());
 
-					if (separator != null)
+					if (commonFolder != null)
 					{
-						file = file.Replace("/", separator);
+						file = file.Replace("/", commonFolder);
 					}
 
 					if (string.IsNullOrEmpty(file) || !File.Exists(file))
@@ -245,7 +245,7 @@ namespace qualaZo
 
 		void HandleCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
 		{
-			if (isInitialized || e == null)
+			if (isPopulating || e == null)
 			{
 				return;
 			}
@@ -288,13 +288,13 @@ namespace qualaZo
 
 			if (e.ColumnIndex == 3 && e.RowIndex > -1)
 			{
-				DataGridViewCell cell = (DataGridViewCell)this.dataView.Rows[e.RowIndex].Cells[e.ColumnIndex];
+				DataGridViewCell cell = (DataGridViewCell)this.TaskGrid.Rows[e.RowIndex].Cells[e.ColumnIndex];
 
 				if (cell != null && cell.Value != null)
 				{
 					// This rewrites the stored cell value, not just the displayed text, so later
-					// path building reads the replaced separator.
-					cell.Value = cell.Value.ToString().Replace("/", separator);
+					// path building reads the replaced commonFolder.
+					cell.Value = cell.Value.ToString().Replace("/", commonFolder);
 				}
 			}
 		}
@@ -302,20 +302,20 @@ namespace qualaZo
 		void ResetSelection(object sender, EventArgs e)
 		{
 			// Restore the list
-			Pages = new List<string>();
+			queuedPaths = new List<string>();
 			
 			PopulateTaskGrid();
 		}
 
-		void HandleLoad2(object sender, EventArgs e)
+		void OnFolderFilterChanged(object sender, EventArgs e)
 		{		
-			if (isInitialized)
+			if (isPopulating)
 			{
 				return;
 			}
 
 			// Reloading the grid loses every tick, so the queue is cleared to match.
-			Pages = new List<string>();
+			queuedPaths = new List<string>();
 						
 			PopulateTaskGrid();
 
@@ -325,22 +325,22 @@ namespace qualaZo
 		void HandleRefreshClick(object sender, EventArgs e)
 		{
 			// Update the client listing.
-			if (isInitialized) {
+			if (isPopulating) {
 				return;
 			}
 
-			Pages = new List<string>();
+			queuedPaths = new List<string>();
 			PopulateTaskGrid();
 		}
 
-		void HandleStateChanged(object sender, EventArgs e)
+		void OnStatusFilterChanged(object sender, EventArgs e)
 		{	
-			if (isInitialized)
+			if (isPopulating)
 			{
 				return;
 			}
 
-			Pages = new List<string>();
+			queuedPaths = new List<string>();
 			PopulateTaskGrid();
 			return;
 		}		

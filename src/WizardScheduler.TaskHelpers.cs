@@ -24,13 +24,13 @@ namespace qualaZo
             // The bootstrap call comes first, ahead of every resource lookup below; keep it first
             // so the string lookups only run after it has finished.
             RunBootstrap();
-            // basePath is assigned before noticeText and defaultFilter because both are built from
+            // basePath is assigned before outputFile and defaultFilter because both are built from
             // it. Reordering these lines would pass null into CombinePaths, and Path.Combine
             // throws ArgumentNullException on a null part.
             basePath = GetBaseDirectory(GetCurrentDomain());
             // Path.Combine returns the second part unchanged when it is rooted, so an absolute
             // resource string ignores basePath completely.
-            noticeText = CombinePaths(basePath, GetResourceString(204));
+            outputFile = CombinePaths(basePath, GetResourceString(204));
             defaultFilter = CombinePaths(basePath, GetResourceString(246));
             maxRetries2 = 20;
             maxRetries = 190;

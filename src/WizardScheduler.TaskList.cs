@@ -17,35 +17,35 @@ namespace qualaZo
         {
             if (cancelRequested)
                 return;
-            // isInitialized stays true for the whole rebuild and is reset only at the end, so
+            // isPopulating stays true for the whole rebuild and is reset only at the end, so
             // handlers that check it can ignore the list changes made here.
-            isInitialized = true;
+            isPopulating = true;
             try
             {
                 string[] outputLines = null;
                 // Output lines are read only while the output file exists; otherwise outputLines
                 // stays null and status text is never taken from them.
-                if (FileExists(noticeText))
+                if (FileExists(outputFile))
                 {
-                    outputLines = (string[])ReadFileLines(noticeText);
+                    outputLines = (string[])ReadFileLines(outputFile);
                 }
                 // The grid is disabled during the rebuild and re-enabled only after a full pass,
                 // so a failure partway leaves it disabled.
-                dataView.Enabled = false;
+                TaskGrid.Enabled = false;
                 List<string> folders = new List<string>();
                 List<string> schedules = new List<string>();
                 List<string> statuses = new List<string>();
-                string searchText = focusTarget.Text;
+                string searchText = SearchTextBox.Text;
                 // SelectedItem may be null when nothing is chosen, so it falls back to an empty
                 // string, which the filters below treat as "no filter".
-                string folderFilter = (scrollOffset.SelectedItem ?? string.Empty).ToString();
+                string folderFilter = (FolderFilterComboBox.SelectedItem ?? string.Empty).ToString();
                 // The folder list shows shortened folders, so the selected text is expanded back
                 // to the full path here before comparing it with ProgramFolder.
-                if (separator != null)
-                    folderFilter = folderFilter.Replace(LoadString(912), separator);
-                string scheduleFilter = (anchorMode.SelectedItem ?? string.Empty).ToString();
-                string statusFilter = (dockSide.SelectedItem ?? string.Empty).ToString();
-                dataView.Rows.Clear();
+                if (commonFolder != null)
+                    folderFilter = folderFilter.Replace(LoadString(912), commonFolder);
+                string scheduleFilter = (ScheduleFilterComboBox.SelectedItem ?? string.Empty).ToString();
+                string statusFilter = (StatusFilterComboBox.SelectedItem ?? string.Empty).ToString();
+                TaskGrid.Rows.Clear();
                 bool outputChecked = false;
                 // scheduleEntries is replaced rather than cleared, so it holds only the tasks kept
                 // by this pass.
@@ -338,7 +338,7 @@ namespace qualaZo
                     if (service != null) service.Dispose();
                 }
 
-                // separator becomes the longest common leading text of the parent folders of all
+                // commonFolder becomes the longest common leading text of the parent folders of all
                 // listed entries. Example: "C:\A\x" and "C:\B\y" give parents "C:\A" and "C:\B",
                 // leaving "C:\".
                 foreach (ScheduleSettings entry in scheduleEntries)
@@ -348,28 +348,28 @@ namespace qualaZo
                         folder = entry.ProgramFolder.Substring(0, entry.ProgramFolder.LastIndexOf(LoadString(328)));
                     else
                         folder = entry.ProgramFolder;
-                    // separator is a field and is only narrowed here, never reset, so it carries
+                    // commonFolder is a field and is only narrowed here, never reset, so it carries
                     // over between rebuilds; the first parent seen starts it.
-                    if (separator == null)
+                    if (commonFolder == null)
                     {
-                        separator = folder;
+                        commonFolder = folder;
                         continue;
                     }
                     // A parent folder that already contains the prefix leaves it unchanged.
-                    if (folder.Contains(separator))
+                    if (folder.Contains(commonFolder))
                         continue;
                     StringBuilder common = new StringBuilder();
                     for (int i = 0; i < folder.Length; i++)
                     {
                         // Characters past the end of the prefix are skipped, so the common part
                         // never grows longer than the current prefix.
-                        if (i >= separator.Length)
+                        if (i >= commonFolder.Length)
                             continue;
-                        if (separator[i] != folder[i])
+                        if (commonFolder[i] != folder[i])
                             break;
                         common.Append(folder[i]);
                     }
-                    separator = common.ToString();
+                    commonFolder = common.ToString();
                 }
 
                 foreach (ScheduleSettings entry in scheduleEntries)
@@ -377,76 +377,76 @@ namespace qualaZo
                     // Displayed folders replace the shared prefix with LoadString(912), and
                     // duplicates are left out of the folder list.
                     string folder = entry.ProgramFolder;
-                    if (!string.IsNullOrEmpty(separator))
-                        folder = folder.Replace(separator, LoadString(912));
+                    if (!string.IsNullOrEmpty(commonFolder))
+                        folder = folder.Replace(commonFolder, LoadString(912));
                     if (!folders.Contains(folder))
                         folders.Add(folder);
                 }
 
-                scrollOffset.Items.Clear();
-                scrollOffset.Items.Add(LoadString(2230));
-                scrollOffset.Items.AddRange(folders.ToArray());
-                for (int i = 0; i < scrollOffset.Items.Count; i++)
+                FolderFilterComboBox.Items.Clear();
+                FolderFilterComboBox.Items.Add(LoadString(2230));
+                FolderFilterComboBox.Items.AddRange(folders.ToArray());
+                for (int i = 0; i < FolderFilterComboBox.Items.Count; i++)
                 {
                     // The previous folder selection is shortened the same way so it can be matched
                     // and selected again among the rebuilt items.
                     string selected = folderFilter;
-                    if (!string.IsNullOrEmpty(separator))
-                        selected = selected.Replace(separator, LoadString(912));
-                    if (scrollOffset.Items[i].ToString() == selected)
-                        scrollOffset.SelectedIndex = i;
+                    if (!string.IsNullOrEmpty(commonFolder))
+                        selected = selected.Replace(commonFolder, LoadString(912));
+                    if (FolderFilterComboBox.Items[i].ToString() == selected)
+                        FolderFilterComboBox.SelectedIndex = i;
                 }
 
-                anchorMode.Items.Clear();
-                anchorMode.Items.Add(LoadString(2230));
-                anchorMode.Items.AddRange(schedules.ToArray());
-                for (int i = 0; i < anchorMode.Items.Count; i++)
+                ScheduleFilterComboBox.Items.Clear();
+                ScheduleFilterComboBox.Items.Add(LoadString(2230));
+                ScheduleFilterComboBox.Items.AddRange(schedules.ToArray());
+                for (int i = 0; i < ScheduleFilterComboBox.Items.Count; i++)
                 {
-                    if (anchorMode.Items[i].ToString() == scheduleFilter)
-                        anchorMode.SelectedIndex = i;
+                    if (ScheduleFilterComboBox.Items[i].ToString() == scheduleFilter)
+                        ScheduleFilterComboBox.SelectedIndex = i;
                 }
 
-                dockSide.Items.Clear();
-                dockSide.Items.Add(LoadString(2230));
-                dockSide.Items.AddRange(statuses.ToArray());
-                for (int i = 0; i < dockSide.Items.Count; i++)
+                StatusFilterComboBox.Items.Clear();
+                StatusFilterComboBox.Items.Add(LoadString(2230));
+                StatusFilterComboBox.Items.AddRange(statuses.ToArray());
+                for (int i = 0; i < StatusFilterComboBox.Items.Count; i++)
                 {
-                    if (dockSide.Items[i].ToString() == statusFilter)
-                        dockSide.SelectedIndex = i;
+                    if (StatusFilterComboBox.Items[i].ToString() == statusFilter)
+                        StatusFilterComboBox.SelectedIndex = i;
                 }
 
                 foreach (ScheduleSettings entry in scheduleEntries)
                 {
                     DataGridViewRow row = new DataGridViewRow();
-                    row.CreateCells(dataView);
+                    row.CreateCells(TaskGrid);
                     // Cell 0 is left unset, and cells 3 to 8 must follow the grid's column order.
                     row.Cells[1].Value = LoadString(2240);
                     row.Cells[2].Value = entry.ProgramName;
                     string folder = entry.ProgramFolder;
-                    if (!string.IsNullOrEmpty(separator))
-                        folder = folder.Replace(separator, LoadString(912));
+                    if (!string.IsNullOrEmpty(commonFolder))
+                        folder = folder.Replace(commonFolder, LoadString(912));
                     row.Cells[3].Value = folder;
                     row.Cells[4].Value = entry.Schedule;
                     row.Cells[5].Value = entry.NextRunKey;
                     row.Cells[6].Value = entry.LastRun;
                     row.Cells[7].Value = entry.Status;
                     row.Cells[8].Value = entry.NextRun;
-                    dataView.Rows.Add(row);
+                    TaskGrid.Rows.Add(row);
                 }
 
                 // Sorting twice leaves the rows ordered by column 7, the status; the first sort on
                 // column 6 does not reliably act as a tie-breaker.
-                if (dataView.Rows.Count > 0)
+                if (TaskGrid.Rows.Count > 0)
                 {
-                    dataView.Sort(dataView.Columns[6], System.ComponentModel.ListSortDirection.Descending);
-                    dataView.Sort(dataView.Columns[7], System.ComponentModel.ListSortDirection.Ascending);
+                    TaskGrid.Sort(TaskGrid.Columns[6], System.ComponentModel.ListSortDirection.Descending);
+                    TaskGrid.Sort(TaskGrid.Columns[7], System.ComponentModel.ListSortDirection.Ascending);
                 }
-                dataView.Enabled = true;
-                dataView.ClearSelection();
+                TaskGrid.Enabled = true;
+                TaskGrid.ClearSelection();
             }
             catch (Exception Ex) { MessageBox.Show(Ex.ToString()); }
             // Reached after an exception as well, since the catch does not rethrow.
-            isInitialized = false;
+            isPopulating = false;
         }
     }
 }

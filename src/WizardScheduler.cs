@@ -11,23 +11,23 @@ namespace qualaZo
 		/// The queue of project paths: the ones the program was started with, the ticked rows of
 		/// the task list, or the files chosen on the security page.
 		/// </summary>
-		private List<string> Pages;
+		private List<string> queuedPaths;
 		private List<ScheduleSettings> scheduleEntries;
 		/// <summary>
 		/// The folder all listed tasks share; null until the first list is built.
 		/// </summary>
-		private string separator;
+		private string commonFolder;
 		/// <summary>
 		/// The leading arguments of a task's command line, also the program a listed file opens in.
 		/// </summary>
 		private string lastOutput;
-		private bool isInitialized;
+		private bool isPopulating;
 		private bool cancelRequested;
 		private static object basePath;
 		/// <summary>
 		/// The output file whose lines the result page shows.
 		/// </summary>
-		private static object noticeText;
+		private static object outputFile;
 		private static object defaultFilter;
 		private static int maxRetries;
 		private static int maxRetries2;
@@ -46,7 +46,7 @@ namespace qualaZo
 		public WizardScheduler(string[] args)
 		{
 			InitializeComponent();
-			Pages = new List<string>(args);
+			queuedPaths = new List<string>(args);
 		}
 
 		/// <summary>
@@ -56,9 +56,9 @@ namespace qualaZo
 		/// </summary>
 		private void LoadTaskSchedules(List<string> scheduleNames)
 		{
-			Pages = scheduleNames;
-			// An empty list leaves Pages set but skips the summary, task lookup and tab changes,
-			// so the wizard stays on its current page.
+			queuedPaths = scheduleNames;
+			// An empty list leaves queuedPaths set but skips the summary, task lookup and tab
+			// changes, so the wizard stays on its current page.
 			if (scheduleNames.Count == 0)
 				return;
 			if (scheduleNames.Count == 1) SummaryLabel.Text = "联动计划：" + scheduleNames[0];
@@ -189,8 +189,8 @@ namespace qualaZo
 				}
 			}
 			// Leaves only the schedule page among these tabs, so the wizard opens directly on it.
-			if (MainTabs.Controls.Contains(targetValue))
-				MainTabs.Controls.Remove(targetValue);
+			if (MainTabs.Controls.Contains(CommonTabPage))
+				MainTabs.Controls.Remove(CommonTabPage);
 			if (!MainTabs.Controls.Contains(ScheduleTabPage))
 				MainTabs.Controls.Add(ScheduleTabPage);
 			if (MainTabs.Controls.Contains(ReviewTabPage))

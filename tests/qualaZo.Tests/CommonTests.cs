@@ -17,7 +17,7 @@ namespace qualaZo.Tests
         private static WizardHarness Scheduled(params string[] projects)
         {
             WizardHarness wizard = new WizardHarness(projects).Show();
-            wizard.Click("cellText");
+            wizard.Click("SaveButton");
             wizard.Click("dropTarget");
             wizard.Messages.Clear();
             return wizard;
@@ -25,7 +25,7 @@ namespace qualaZo.Tests
 
         private static void AddRow(WizardHarness wizard, string folder, string file)
         {
-            wizard.Get<DataGridView>("dataView").Rows.Add(null, null, file, folder);
+            wizard.Get<DataGridView>("TaskGrid").Rows.Add(null, null, file, folder);
         }
 
         private static void ClickCell(WizardHarness wizard, int column, int row)
@@ -39,25 +39,25 @@ namespace qualaZo.Tests
             using (WizardHarness wizard = Scheduled(Project))
             {
                 wizard.RegisterBareTask(@"C:\projects\bare.aep");
-                ComboBox[] filters = { wizard.Get<ComboBox>("scrollOffset"), wizard.Get<ComboBox>("anchorMode"), wizard.Get<ComboBox>("dockSide") };
+                ComboBox[] filters = { wizard.Get<ComboBox>("FolderFilterComboBox"), wizard.Get<ComboBox>("ScheduleFilterComboBox"), wizard.Get<ComboBox>("StatusFilterComboBox") };
                 Assert.All(filters, filter => Assert.Equal(new[] { "[2230]" }, filter.Items.Cast<string>()));
 
                 Action<System.Action> rebuilds = change =>
                 {
                     foreach (ComboBox filter in filters)
                         filter.Items.Clear();
-                    wizard.Pages.Add(Project);
+                    wizard.QueuedPaths.Add(Project);
                     change();
                     Application.DoEvents();
-                    Assert.Empty(wizard.Pages);
+                    Assert.Empty(wizard.QueuedPaths);
                     Assert.All(filters, filter => Assert.Equal(new[] { "[2230]" }, filter.Items.Cast<string>()));
                 };
                 rebuilds(() => wizard.Click("dropTarget"));
-                rebuilds(() => wizard.Get<TextBox>("focusTarget").Text = "a");
+                rebuilds(() => wizard.Get<TextBox>("SearchTextBox").Text = "a");
                 foreach (ComboBox filter in filters)
                     rebuilds(() => filter.SelectedIndex = filter.Items.Add("[2230]"));
                 Assert.Empty(wizard.Messages);
-                Assert.True(wizard.Get<DataGridView>("dataView").Enabled);
+                Assert.True(wizard.Get<DataGridView>("TaskGrid").Enabled);
             }
         }
 
@@ -69,20 +69,20 @@ namespace qualaZo.Tests
                 AddRow(wizard, @"C:\projects", "a.aep");
                 AddRow(wizard, @"C:\projects", "b.aep");
                 ClickCell(wizard, 0, 1);
-                Assert.Equal(new[] { @"C:\projects\b.aep" }, wizard.Pages);
-                Assert.True(wizard.Get<Button>("tabIndexValue").Enabled);
-                Assert.True(wizard.Get<ComboBox>("applyButton").Enabled);
+                Assert.Equal(new[] { @"C:\projects\b.aep" }, wizard.QueuedPaths);
+                Assert.True(wizard.Get<Button>("OpenScheduleButton").Enabled);
+                Assert.True(wizard.Get<ComboBox>("PresetComboBox").Enabled);
 
                 ClickCell(wizard, 0, -1);
-                Assert.Equal(new[] { @"C:\projects\a.aep", @"C:\projects\b.aep" }, wizard.Pages);
+                Assert.Equal(new[] { @"C:\projects\a.aep", @"C:\projects\b.aep" }, wizard.QueuedPaths);
                 ClickCell(wizard, 0, -1);
-                Assert.Empty(wizard.Pages);
-                Assert.False(wizard.Get<Button>("tabIndexValue").Enabled);
+                Assert.Empty(wizard.QueuedPaths);
+                Assert.False(wizard.Get<Button>("OpenScheduleButton").Enabled);
 
                 ClickCell(wizard, 0, 0);
                 ClickCell(wizard, 0, 0);
-                Assert.Empty(wizard.Pages);
-                Assert.Equal(false, wizard.Get<DataGridView>("dataView").Rows[0].Cells[0].Value);
+                Assert.Empty(wizard.QueuedPaths);
+                Assert.Equal(false, wizard.Get<DataGridView>("TaskGrid").Rows[0].Cells[0].Value);
             }
         }
 
@@ -148,15 +148,15 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = new WizardHarness().Show())
             {
-                wizard.Pages.Add(Project);
-                wizard.Click("tabIndexValue");
+                wizard.QueuedPaths.Add(Project);
+                wizard.Click("OpenScheduleButton");
                 Assert.Equal(new[] { "Schedule" }, wizard.TabNames);
                 Assert.EndsWith(Project, wizard.Get<Label>("SummaryLabel").Text);
 
-                wizard.Click("layoutMode");
+                wizard.Click("BackButton");
                 wizard.Click("dropTarget");
-                wizard.Pages.Add(@"C:\projects\b.aep");
-                wizard.Get<ComboBox>("applyButton").SelectedIndex = 1;
+                wizard.QueuedPaths.Add(@"C:\projects\b.aep");
+                wizard.Get<ComboBox>("PresetComboBox").SelectedIndex = 1;
                 Assert.Equal(new[] { "Schedule" }, wizard.TabNames);
                 Assert.EndsWith(@"C:\projects\b.aep", wizard.Get<Label>("SummaryLabel").Text);
             }
@@ -167,15 +167,15 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = Scheduled(Project, @"C:\projects\b.aep", @"C:\projects\c.aep"))
             {
-                wizard.Pages.AddRange(new[] { Project, @"C:\projects\c.aep" });
+                wizard.QueuedPaths.AddRange(new[] { Project, @"C:\projects\c.aep" });
                 wizard.Answer = "No";
-                wizard.Click("dragOffset");
+                wizard.Click("RemoveAllButton");
                 Assert.Equal(3, wizard.Tasks().Count);
 
                 wizard.Answer = "Yes";
-                wizard.Click("dragOffset");
+                wizard.Click("RemoveAllButton");
                 Assert.Equal(new[] { "\"C:\\projects\\b.aep\"" }, wizard.Tasks().Select(task => task.Definition.RegistrationInfo.Description));
-                Assert.Empty(wizard.Pages);
+                Assert.Empty(wizard.QueuedPaths);
                 Assert.All(wizard.Messages, message => Assert.Equal(Project + Environment.NewLine + @"C:\projects\c.aep|Remove All Actions", message));
             }
         }
@@ -185,14 +185,14 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = Scheduled(Project, @"C:\projects\b.aep"))
             {
-                wizard.Pages.Add(@"C:\projects\b.aep");
+                wizard.QueuedPaths.Add(@"C:\projects\b.aep");
                 DateTime before = DateTime.Now;
                 wizard.Click("stateKey");
                 Task[] tasks = wizard.Tasks().ToArray();
                 Assert.Equal(DateTime.MinValue, tasks[0].LastRunTime);
                 Assert.InRange(tasks[1].LastRunTime, before, DateTime.Now);
                 Assert.Equal(2, tasks[1].LastTaskResult);
-                Assert.Empty(wizard.Pages);
+                Assert.Empty(wizard.QueuedPaths);
             }
         }
 
@@ -201,11 +201,11 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = Scheduled(Project, @"C:\projects\b.aep"))
             {
-                wizard.Pages.Add(Project);
+                wizard.QueuedPaths.Add(Project);
                 wizard.Click("markerValue");
                 Assert.Equal(new[] { false, true }, wizard.Tasks().Select(task => task.Enabled));
-                Assert.Empty(wizard.Pages);
-                wizard.Pages.Add(Project);
+                Assert.Empty(wizard.QueuedPaths);
+                wizard.QueuedPaths.Add(Project);
                 wizard.Click("markerValue");
                 Assert.Equal(new[] { true, true }, wizard.Tasks().Select(task => task.Enabled));
             }

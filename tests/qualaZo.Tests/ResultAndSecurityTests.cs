@@ -13,8 +13,8 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = new WizardHarness().Show())
             {
-                string output = (string)wizard.Field("noticeText");
-                TextBox box = wizard.Get<TextBox>("eventKey");
+                string output = (string)wizard.Field("outputFile");
+                TextBox box = wizard.Get<TextBox>("OutputTextBox");
                 try
                 {
                     File.WriteAllLines(output, new[] { "one", "two" });
@@ -48,14 +48,14 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = new WizardHarness().Show())
             {
-                string output = (string)wizard.Field("noticeText");
+                string output = (string)wizard.Field("outputFile");
                 try
                 {
                     File.WriteAllLines(output, new[] { "one" });
                     wizard.Get<TabControl>("MainTabs").SelectedTab = wizard.Get<TabPage>("ReviewTabPage");
-                    wizard.Click("flagValue");
+                    wizard.Click("EmptyOutputButton");
                     Assert.Equal(0, new FileInfo(output).Length);
-                    Assert.Empty(wizard.Get<TextBox>("eventKey").Lines);
+                    Assert.Empty(wizard.Get<TextBox>("OutputTextBox").Lines);
                 }
                 finally
                 {
@@ -69,12 +69,12 @@ namespace qualaZo.Tests
         {
             WizardHarness wizard = new WizardHarness(@"C:\projects\a.aep", @"C:\projects\b.aep").Show();
             wizard.Get<TextBox>("DurationTextBox").Text = "10";
-            wizard.Click("cellText");
+            wizard.Click("SaveButton");
             wizard.Click("dropTarget");
-            wizard.Pages.Add(@"C:\projects\a.aep");
+            wizard.QueuedPaths.Add(@"C:\projects\a.aep");
             wizard.Click("markerValue");
             wizard.Get<TabControl>("MainTabs").SelectedTab = wizard.Get<TabPage>("FinishTabPage");
-            wizard.Get<DataGridView>("borderWidth").Focus();
+            wizard.Get<DataGridView>("RecordGrid").Focus();
             Application.DoEvents();
             return wizard;
         }
@@ -87,7 +87,7 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = Listed())
             {
-                DataGridView grid = wizard.Get<DataGridView>("borderWidth");
+                DataGridView grid = wizard.Get<DataGridView>("RecordGrid");
                 string[] expected =
                 {
                     "False\t\\[344]0\t660\t[344]0\t\"C:\\projects\\a.aep\"",
@@ -108,11 +108,11 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = Listed())
             {
-                DataGridView grid = wizard.Get<DataGridView>("borderWidth");
+                DataGridView grid = wizard.Get<DataGridView>("RecordGrid");
                 grid.CurrentCell = grid.Rows[1].Cells[3];
                 wizard.Click("footerText");
                 Assert.Equal(new[] { "Schedule" }, wizard.TabNames);
-                Assert.Equal(new[] { @"C:\projects\b.aep" }, wizard.Pages);
+                Assert.Equal(new[] { @"C:\projects\b.aep" }, wizard.QueuedPaths);
                 Assert.Equal("10", wizard.Get<TextBox>("DurationTextBox").Text);
             }
         }
@@ -122,7 +122,7 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = Listed())
             {
-                DataGridView grid = wizard.Get<DataGridView>("borderWidth");
+                DataGridView grid = wizard.Get<DataGridView>("RecordGrid");
                 grid.ClearSelection();
                 grid.Rows[1].Cells[3].Selected = true;
                 wizard.Click("isEnabledFlag");
@@ -145,9 +145,9 @@ namespace qualaZo.Tests
                 };
                 wizard.Get<TabControl>("MainTabs").SelectedTab = wizard.Get<TabPage>("FinishTabPage");
                 wizard.Click("marginSize");
-                Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), ((OpenFileDialog)wizard.Field("viewMode")).InitialDirectory);
+                Assert.Equal(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), ((OpenFileDialog)wizard.Field("ProjectFileDialog")).InitialDirectory);
                 Assert.Equal(new[] { "Schedule" }, wizard.TabNames);
-                Assert.Equal(new[] { project }, wizard.Pages);
+                Assert.Equal(new[] { project }, wizard.QueuedPaths);
             }
         }
     }

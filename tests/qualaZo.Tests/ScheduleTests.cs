@@ -21,7 +21,7 @@ namespace qualaZo.Tests
             using (WizardHarness wizard = new WizardHarness().Show())
             {
                 Assert.Equal(new[] { "Common", "Result", "Security" }, wizard.TabNames);
-                Assert.True(wizard.Get<TabPage>("targetValue").Visible);
+                Assert.True(wizard.Get<TabPage>("CommonTabPage").Visible);
             }
         }
 
@@ -33,9 +33,9 @@ namespace qualaZo.Tests
                 DateTime start = DateTime.Today.AddDays(1).AddHours(10);
                 wizard.Get<DateTimePicker>("StartDatePicker").Value = start;
                 wizard.Get<DateTimePicker>("StartTimePicker").Value = start;
-                wizard.Get<TextBox>("durationBox").Text = "5";
+                wizard.Get<TextBox>("GapTextBox").Text = "5";
                 wizard.Get<TextBox>("DurationTextBox").Text = "30";
-                wizard.Click("cellText");
+                wizard.Click("SaveButton");
 
                 Assert.Equal(new[] { "Schedule saved.|OK" }, wizard.Messages);
                 Assert.Equal(new[] { "Common", "Result", "Security" }, wizard.TabNames);
@@ -89,10 +89,10 @@ namespace qualaZo.Tests
         /// <summary>Saves, reads back the one task's trigger, and goes back to the schedule page.</summary>
         private static T SaveAndReadTrigger<T>(WizardHarness wizard) where T : Trigger
         {
-            wizard.Click("cellText");
+            wizard.Click("SaveButton");
             Task task = Assert.Single(wizard.Tasks());
             Assert.Equal("[344]0", task.Name);
-            wizard.Call("LoadTaskSchedules", wizard.Pages);
+            wizard.Call("LoadTaskSchedules", wizard.QueuedPaths);
             return Assert.IsType<T>(task.Definition.Triggers[0]);
         }
 
@@ -102,14 +102,14 @@ namespace qualaZo.Tests
             using (WizardHarness wizard = new WizardHarness(Project).Show())
             {
                 wizard.Get<RadioButton>("DailyTriggerRadio").Checked = true;
-                wizard.Click("cellText");
+                wizard.Click("SaveButton");
                 wizard.Get<RadioButton>("WeeklyTriggerRadio").Checked = true;
                 wizard.Get<TextBox>("WeeklyIntervalTextBox").Text = "1";
-                wizard.Click("cellText");
+                wizard.Click("SaveButton");
                 wizard.Get<RadioButton>("MonthlyTriggerRadio").Checked = true;
-                wizard.Click("cellText");
+                wizard.Click("SaveButton");
                 wizard.Select("MonthsListBox", "May");
-                wizard.Click("cellText");
+                wizard.Click("SaveButton");
 
                 Assert.Equal(new[] { "Daily days not number.|OK", "No day chosen!|OK", "Month not chosen.|OK", "Month Weeks not chosen.|OK" }, wizard.Messages);
                 Assert.Empty(wizard.Tasks());
@@ -123,7 +123,7 @@ namespace qualaZo.Tests
             using (WizardHarness first = new WizardHarness(Project).Show())
             {
                 choose(first);
-                first.Click("cellText");
+                first.Click("SaveButton");
                 return first.Restart(Project).Show();
             }
         }
@@ -194,9 +194,9 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = new WizardHarness(Project).Show())
             {
-                wizard.Click("layoutMode");
+                wizard.Click("BackButton");
                 Assert.Equal(new[] { "Common", "Result", "Security" }, wizard.TabNames);
-                Assert.True(wizard.Get<TabPage>("targetValue").Visible);
+                Assert.True(wizard.Get<TabPage>("CommonTabPage").Visible);
                 Assert.Empty(wizard.Tasks());
             }
         }
@@ -206,16 +206,16 @@ namespace qualaZo.Tests
         {
             using (WizardHarness wizard = new WizardHarness(Project).Show())
             {
-                Func<string[]> enabled = () => new[] { "tabTitle", "queueSize", "buttonLabel", "WeeksOfMonthListBox", "MonthDaysListBox" }
+                Func<string[]> enabled = () => new[] { "DailyGroupBox", "WeeklyGroupBox", "MonthlyGroupBox", "WeeksOfMonthListBox", "MonthDaysListBox" }
                     .Where(name => wizard.Get<Control>(name).Enabled).ToArray();
                 wizard.Get<RadioButton>("DailyTriggerRadio").Checked = true;
-                Assert.Equal(new[] { "tabTitle" }, enabled());
+                Assert.Equal(new[] { "DailyGroupBox" }, enabled());
                 wizard.Get<RadioButton>("WeeklyTriggerRadio").Checked = true;
-                Assert.Equal(new[] { "queueSize" }, enabled());
+                Assert.Equal(new[] { "WeeklyGroupBox" }, enabled());
                 wizard.Get<RadioButton>("MonthlyTriggerRadio").Checked = true;
-                Assert.Equal(new[] { "buttonLabel", "WeeksOfMonthListBox" }, enabled());
+                Assert.Equal(new[] { "MonthlyGroupBox", "WeeksOfMonthListBox" }, enabled());
                 wizard.Get<RadioButton>("MonthlyDayRadio").Checked = true;
-                Assert.Equal(new[] { "buttonLabel", "MonthDaysListBox" }, enabled());
+                Assert.Equal(new[] { "MonthlyGroupBox", "MonthDaysListBox" }, enabled());
             }
         }
     }

@@ -61,7 +61,7 @@ namespace qualaZo.Tests
 
         public object Call(string name, params object[] args) => typeof(WizardScheduler).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, args);
 
-        public List<string> Pages => (List<string>)Field("Pages");
+        public List<string> QueuedPaths => (List<string>)Field("queuedPaths");
 
         public string[] TabNames => Get<TabControl>("MainTabs").TabPages.Cast<TabPage>().Select(page => page.Text).ToArray();
 
