@@ -305,10 +305,9 @@ namespace qualaZo
                     }
 
 
-                    string E = " ";
                     // The command line is made of the leading arguments recovered from the
                     // replaced task, the quoted project path, and the run limit in minutes.
-                    newtask.Actions.Add(new ExecAction(aePath, lastOutput + E + programText + E + minsText, null));
+                    newtask.Actions.Add(new ExecAction(aePath, lastOutput + " " + programText + " " + minsText, null));
 
                     newtask.Settings.DisallowStartIfOnBatteries = false;
                     newtask.Settings.StopIfGoingOnBatteries = true;

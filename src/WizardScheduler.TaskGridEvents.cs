@@ -288,7 +288,7 @@ namespace qualaZo
 
 			if (e.ColumnIndex == 3 && e.RowIndex > -1)
 			{
-				DataGridViewCell cell = (DataGridViewCell)this.TaskGrid.Rows[e.RowIndex].Cells[e.ColumnIndex];
+				DataGridViewCell cell = this.TaskGrid.Rows[e.RowIndex].Cells[e.ColumnIndex];
 
 				if (cell != null && cell.Value != null)
 				{

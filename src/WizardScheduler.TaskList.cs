@@ -55,16 +55,16 @@ namespace qualaZo
                 {
                     foreach (Task task in service.RootFolder.Tasks)
                     {
-                        // Only tasks whose name starts with LoadString(344) are listed; all others
+                        // Only tasks whose name starts with WIZARD_AESCHED_STRING are listed; all others
                         // are ignored before any parsing.
-                        if (!task.Name.StartsWith(LoadString(344)))
+                        if (!task.Name.StartsWith(WIZARD_AESCHED_STRING))
                             continue;
 
                         // The task XML is inspected for only the first matching task that yields a
                         // substring, not for every task.
                         if (!outputChecked)
                         {
-                            string xml = task.Definition.XmlText.ToString();
+                            string xml = task.Definition.XmlText;
                             // IndexOf returns -1 when the marker is missing, so start becomes 1
                             // and end becomes 0; the end > 0 test is what actually catches a
                             // missing closing marker.

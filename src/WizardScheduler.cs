@@ -85,7 +85,7 @@ namespace qualaZo
 					var taskName = task.Name;
 					// Only root-folder tasks with this prefix are collected; if several share the
 					// marked description, the last one enumerated wins.
-					if (taskName.StartsWith(StringTable.Strings.ol99ukmDA(344)))
+					if (taskName.StartsWith(WIZARD_AESCHED_STRING))
 					{
 						taskNames.Add(taskName);
 						taskDescriptions.Add(taskDescription);
